@@ -7,14 +7,11 @@ using Infragistics.Win;
 using Common;
 using Share.DS;
 using Share;
-using Share.UII;
 using SmUtils;
 using BusinessRules;
 using WinUI;
 using WinUI.Base_Forms;
-using WinUI.Components;
 using WindowsControlLibraryInfragistic;
-using WinUI.Interface.Forms;
 
 namespace ShareUI
 {

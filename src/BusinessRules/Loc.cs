@@ -1,0 +1,16 @@
+using System.Data;
+using Common;
+
+namespace BusinessRules
+{
+	public class Loc
+	{
+		/// <summary>The locations the user may view (ViewLocId, Name), with "#ALL" first.</summary>
+		public DataSet getViewLocationsByUserIDWithALL(string userId)
+		{
+			return DataAccess.getDataSet("SELECT '#ALL' AS ViewLocId, 'ALL' AS Name UNION ALL "
+				+ "SELECT UserViewLoc.ViewLocId, LocMast.Name FROM UserViewLoc JOIN LocMast ON LocMast.LocId = UserViewLoc.ViewLocId "
+				+ "WHERE UserViewLoc.UserId = @userId", "@userId", userId);
+		}
+	}
+}

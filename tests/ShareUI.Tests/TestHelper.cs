@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+
+namespace ShareUI.Tests
+{
+	/// <summary>
+	/// Points the program at the test database, signs in as ADMIN, and drives forms as a user would:
+	/// menu items, toolbar tools, private controls, and the modal dialogs they open.
+	/// </summary>
+	public static class Ui
+	{
+		static Ui()
+		{
+			DataAccess.connectionString = Environment.GetEnvironmentVariable("SHAREUI_CONNECTION")
+				?? "Server=127.0.0.1;Port=3307;Database=shareui;User ID=root;Password=;NoBackslashEscapes=true;TreatTinyAsBoolean=false;CharacterSet=utf8mb4";
+			Settings.load("ADMIN");
+		}
+
+		/// <summary>A new main window, shown.</summary>
+		public static MainForm mainForm()
+		{
+			MainForm main = new MainForm();
+			main.Show();
+			return main;
+		}
+
+		/// <summary>Clicks the main window's menu item of that text; returns the MDI child it opened.</summary>
+		public static T openMenu<T>(MainForm main, string text) where T : Form
+		{
+			ToolStripMenuItem item = field<MenuStrip>(main, "mainMenu").Items.OfType<ToolStripMenuItem>()
+				.SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == text);
+			item.PerformClick();
+			Application.DoEvents();
+			return main.MdiChildren.OfType<T>().Last();
+		}
+
+		/// <summary>A private field of the form, e.g. a control.</summary>
+		public static T field<T>(object owner, string name)
+		{
+			for (Type type = owner.GetType(); type != null; type = type.BaseType)
+			{
+				FieldInfo info = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				if (info != null)
+				{
+					return (T)info.GetValue(owner);
+				}
+			}
+			throw new ArgumentException(name);
+		}
+
+		/// <summary>Calls a private method of the form, e.g. a handler.</summary>
+		public static object call(object owner, string name, params object[] args)
+		{
+			for (Type type = owner.GetType(); type != null; type = type.BaseType)
+			{
+				MethodInfo info = type.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
+					.FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
+				if (info != null)
+				{
+					return info.Invoke(owner, args);
+				}
+			}
+			throw new ArgumentException(name);
+		}
+
+		/// <summary>Clicks the toolbar tool of that key (Add, Modify, Save, Find, Next ...).</summary>
+		public static void clickTool(Control form, string key)
+		{
+			ToolStripItem tool = toolStrips(form).SelectMany(s => s.Items.OfType<ToolStripItem>()).First(t => t.Name == key);
+			Assert(tool.Enabled, "tool " + key + " is disabled");
+			tool.PerformClick();
+			Application.DoEvents();
+		}
+
+		private static IEnumerable<ToolStrip> toolStrips(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control is ToolStrip)
+				{
+					yield return (ToolStrip)control;
+				}
+				foreach (ToolStrip strip in toolStrips(control))
+				{
+					yield return strip;
+				}
+			}
+		}
+
+		private static void Assert(bool condition, string message)
+		{
+			if (!condition)
+			{
+				throw new InvalidOperationException(message);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Answers the modal dialogs (message boxes, ErrorList, print preview) that open while it is in
+	/// use, in turn with the given results, and records their texts.
+	/// </summary>
+	public class Dialogs : IDisposable
+	{
+		private readonly Queue<DialogResult> answers;
+		private readonly Timer timer = new Timer();
+		public readonly List<string> texts = new List<string>();
+		public readonly List<Form> forms = new List<Form>();
+
+		public Dialogs(params DialogResult[] answers)
+		{
+			this.answers = new Queue<DialogResult>(answers);
+			timer.Interval = 50;
+			timer.Tick += (sender, e) => answer();
+			timer.Start();
+		}
+
+		private void answer()
+		{
+			foreach (Form form in Application.OpenForms.OfType<Form>().ToList())
+			{
+				if (form.Modal && form.Visible && !forms.Contains(form))
+				{
+					forms.Add(form);
+					texts.Add(textOf(form));
+					form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+					return;
+				}
+			}
+		}
+
+		/// <summary>The message of a message box (held in a private field by Mono), else the form's caption.</summary>
+		private static string textOf(Form form)
+		{
+			FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+			return text != null ? (string)text.GetValue(form) : form.Text;
+		}
+
+		public void Dispose()
+		{
+			timer.Stop();
+			timer.Dispose();
+		}
+	}
+}
