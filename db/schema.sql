@@ -101,6 +101,47 @@ CREATE TABLE PartyMast (
     KEY (PartyNo)
 );
 
+-- Generic lookup lists by group (Grp): CAST, CATEGORY, OCCUPATION, DESIGNATION, EDUCATION, SALUTE, RELATION, SEX, BLOOD, GROUP.
+CREATE TABLE AllMast (
+    AllMastId VARCHAR(20) PRIMARY KEY,
+    Grp VARCHAR(20) NOT NULL,
+    Name VARCHAR(60) NOT NULL,
+    POrder INT NOT NULL DEFAULT 0,
+    KEY (Grp)
+);
+
+-- Sections of a location.
+CREATE TABLE SecMast (
+    SecId VARCHAR(20) PRIMARY KEY,
+    LocId VARCHAR(20) NOT NULL,
+    Name VARCHAR(60) NOT NULL
+);
+
+-- Places: districts, taluks and villages (ParentId: the district of a taluk, the taluk of a village).
+CREATE TABLE PlaceMast (
+    PlaceMastId VARCHAR(20) PRIMARY KEY,
+    PlaceName VARCHAR(60) NOT NULL,
+    PlaceType VARCHAR(10) NOT NULL,
+    ParentId VARCHAR(20)
+);
+
+INSERT INTO AllMast VALUES
+    ('CAST01', 'CAST', 'GENERAL', 1), ('CAST02', 'CAST', 'SC', 2), ('CAST03', 'CAST', 'ST', 3), ('CAST04', 'CAST', 'OBC', 4),
+    ('CAT01', 'CATEGORY', 'FARMER', 1), ('CAT02', 'CATEGORY', 'SMALL FARMER', 2), ('CAT03', 'CATEGORY', 'NON FARMER', 3),
+    ('OCC01', 'OCCUPATION', 'AGRICULTURE', 1), ('OCC02', 'OCCUPATION', 'BUSINESS', 2), ('OCC03', 'OCCUPATION', 'SERVICE', 3),
+    ('DES01', 'DESIGNATION', 'PRESIDENT', 1), ('DES02', 'DESIGNATION', 'SECRETARY', 2), ('DES03', 'DESIGNATION', 'MEMBER', 3),
+    ('EDU01', 'EDUCATION', 'PRIMARY', 1), ('EDU02', 'EDUCATION', 'SECONDARY', 2), ('EDU03', 'EDUCATION', 'GRADUATE', 3),
+    ('MR', 'SALUTE', 'MR', 1), ('MRS', 'SALUTE', 'MRS', 2), ('MS', 'SALUTE', 'MS', 3),
+    ('S/O', 'RELATION', 'S/O', 1), ('D/O', 'RELATION', 'D/O', 2), ('W/O', 'RELATION', 'W/O', 3), ('H/O', 'RELATION', 'H/O', 4),
+    ('M', 'SEX', 'MALE', 1), ('F', 'SEX', 'FEMALE', 2),
+    ('A+', 'BLOOD', 'A+', 1), ('B+', 'BLOOD', 'B+', 2), ('O+', 'BLOOD', 'O+', 3), ('AB+', 'BLOOD', 'AB+', 4),
+    ('GRP01', 'GROUP', 'A CLASS', 1), ('GRP02', 'GROUP', 'B CLASS', 2);
+INSERT INTO SecMast VALUES ('HO01', 'HO', 'GENERAL'), ('HO02', 'HO', 'LOANS'), ('BR101', 'BR1', 'GENERAL');
+INSERT INTO PlaceMast VALUES
+    ('D01', 'MYSURU', 'DISTRICT', NULL), ('D02', 'MANDYA', 'DISTRICT', NULL), ('D03', 'HASSAN', 'DISTRICT', NULL),
+    ('T01', 'NANJANGUD', 'TALUK', 'D01'), ('T02', 'MADDUR', 'TALUK', 'D02'),
+    ('V01', 'HULLAHALLI', 'VILLAGE', 'T01'), ('V02', 'KOPPA', 'VILLAGE', 'T02');
+
 INSERT INTO CompanyMast VALUES ('C1', 'Sample Co-operative Bank', 'HO', '', '1');
 INSERT INTO LocMast VALUES ('HO', 'Head Office', 'C1', '2026-04-01', '2026-04-01'), ('BR1', 'Branch One', 'C1', '2026-04-01', '2026-04-01');
 INSERT INTO UserMast VALUES ('ADMIN', 'Administrator', 'HO'), ('CLERK', 'Clerk', 'HO');
