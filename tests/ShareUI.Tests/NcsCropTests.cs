@@ -74,5 +74,161 @@ namespace ShareUI.Tests
 			Assert.Equal(before, DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop"));
 			main.Close();
 		}
+	
+		private static string saveNewCrop(NcsCropDetail form, string name)
+		{
+			Ui.clickTool(form, "Add");
+			enterCrop(form, name, "KG", 3);
+			Ui.clickTool(form, "Save");
+			return storedCrop(name)["NcsCropId"].ToString();
+		}
+
+		[Fact]
+		public void findListsCropsAndOpensTheChosenOneAndShowsTheSameListAgain()
+		{
+			MainForm main = Ui.mainForm();
+			NcsCropDetail form = openCropMaster(main);
+			string name = uniqueName("RAGI");
+			string id = saveNewCrop(form, name);
+			Ui.clickTool(form, "Add");
+
+			Ui.clickTool(form, "Find");
+			ShareCommonList list = main.MdiChildren.OfType<ShareCommonList>().Single();
+			Assert.Same(list, form.listForm);
+			Ui.field<Button>(list, "buttonGo").PerformClick();
+			UCUltraGrid grid = Ui.field<UCUltraGrid>(list, "gridFindresult");
+			Infragistics.Win.UltraWinGrid.UltraGridRow row = grid.Rows.First(r => r.Cells["Name"].Text == name);
+			grid.ActiveRow = row;
+			Ui.call(list, "gridFindresult_DoubleClickRow", grid, null);
+			Assert.Equal(id, form.displayID);
+			Assert.Equal(name, Ui.field<UCTextEditor>(form, "txtName").Text);
+
+			Ui.clickTool(form, "Add");
+			grid.ActiveRow = grid.Rows.First(r => r.Cells["Name"].Text == name);
+			Ui.call(list, "gridFindresult_KeyPress", grid, new KeyPressEventArgs('\r'));
+			Assert.Equal(name, Ui.field<UCTextEditor>(form, "txtName").Text);
+
+			Ui.clickTool(form, "Find");
+			Assert.Same(list, main.MdiChildren.OfType<ShareCommonList>().Single());
+			Assert.True(list.Visible);
+			main.Close();
+		}
+
+		[Fact]
+		public void modifiesRefreshesAndMovesThroughTheCrops()
+		{
+			MainForm main = Ui.mainForm();
+			NcsCropDetail form = openCropMaster(main);
+			string first = saveNewCrop(form, uniqueName("JOWAR"));
+			string second = saveNewCrop(form, uniqueName("MAIZE"));
+
+			string changed = uniqueName("MAIZE");
+			Ui.clickTool(form, "Modify");
+			Ui.field<UCTextEditor>(form, "txtName").Text = changed;
+			Ui.clickTool(form, "Save");
+			Assert.Equal(second, storedCrop(changed)["NcsCropId"].ToString());
+
+			DataAccess.execute("UPDATE NcsCrop SET POrder = 42 WHERE NcsCropId = @id", "@id", second);
+			Ui.clickTool(form, "Refresh");
+			Assert.Equal(42m, Ui.field<UCCurrencyEditor>(form, "currencyPrintOrder").Value);
+
+			Ui.clickTool(form, "Previous");
+			Assert.Equal(first, form.displayID);
+			Ui.clickTool(form, "Next");
+			Assert.Equal(second, form.displayID);
+			main.Close();
+		}
+
+		[Fact]
+		public void deleteIsRefused()
+		{
+			MainForm main = Ui.mainForm();
+			NcsCropDetail form = openCropMaster(main);
+			string id = saveNewCrop(form, uniqueName("COTTON"));
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Ui.clickTool(form, "Delete");
+				Assert.Equal(new[] { "Cannot Delete" }, dialogs.texts);
+			}
+			Assert.Equal(1L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE NcsCropId = @id", "@id", id)));
+			main.Close();
+		}
+
+		[Fact]
+		public void aUsedNameIsSavedOnOkAndSentForApprovalOnIgnore()
+		{
+			MainForm main = Ui.mainForm();
+			NcsCropDetail form = openCropMaster(main);
+			string name = uniqueName("GRAM");
+			saveNewCrop(form, name);
+
+			Ui.clickTool(form, "Add");
+			enterCrop(form, name, "KG", 1);
+			using (Dialogs dialogs = new Dialogs(DialogResult.OK))
+			{
+				Ui.clickTool(form, "Save");
+				Assert.IsType<WinUI.ErrorList>(dialogs.forms.Single());
+			}
+			Assert.Equal(2L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 0", "@name", name)));
+
+			Ui.clickTool(form, "Add");
+			enterCrop(form, name, "KG", 1);
+			using (Dialogs dialogs = new Dialogs(DialogResult.Ignore, DialogResult.OK))
+			{
+				Ui.clickTool(form, "Save");
+				Assert.Equal("Record has transferred for Approval", dialogs.texts[1]);
+			}
+			Assert.Equal(1L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 1", "@name", name)));
+			Assert.Null(form.displayID);
+			main.Close();
+		}
+
+		[Fact]
+		public void aDatabaseErrorIsShownThroughDALException()
+		{
+			MainForm main = Ui.mainForm();
+			NcsCropDetail form = openCropMaster(main);
+			enterCrop(form, new string('X', 80), "KG", 1);
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Ui.clickTool(form, "Save");
+				Assert.StartsWith("Database error: ", dialogs.texts.Single());
+			}
+			TextBox errors = Ui.field<TextBox>(form, "txtErrorDatas");
+			Assert.True(errors.Visible);
+			Assert.Contains("too long", errors.Text);
+			main.Close();
+		}
+
+		[Fact]
+		public void onlyAnInformationAlreadyShownIsAcknowledged()
+		{
+			ErrorData errorData = new ErrorData();
+			errorData.addRow(ResponseType.ERROR, "Bad unit");
+			errorData.addRow(ResponseType.INFORMATION, Share.NcsCropMast.nameUsedMsg);
+			Assert.False(errorData.isAcknowledged("Bad unit"));
+			Assert.True(errorData.isAcknowledged(Share.NcsCropMast.nameUsedMsg));
+			Assert.False(errorData.isAcknowledged("Another message"));
+		}
+
+		[Fact]
+		public void instanceCreatesTheDetailFormNamedByTheList()
+		{
+			MainForm main = Ui.mainForm();
+			ShareCommonList list = NcsCropDetail.loadFindList(main, "M201", "#NCSCROPM");
+			Assert.True((bool)Ui.call(list, "instance"));
+			Assert.IsType<NcsCropDetail>(list.childForm);
+			Assert.Same(list, list.childForm.listForm);
+			Assert.False((bool)Ui.call(list, "instance"));
+			main.Close();
+		}
+
+		[Fact]
+		public void cleanDateAndCleanStringMakeSqlLiterals()
+		{
+			Assert.Equal("2026-04-01", Utility.CleanDate(new DateTime(2026, 4, 1, 10, 30, 0).ToString()));
+			Assert.Equal(string.Empty, Utility.CleanDate("not a date"));
+			Assert.Equal("O''BRIEN", Utility.CleanString("O'BRIEN"));
+		}
 	}
 }

@@ -9,7 +9,8 @@ namespace ShareUI.Tests
 {
 	/// <summary>
 	/// Points the program at the test database, signs in as ADMIN, and drives forms as a user would:
-	/// menu items, toolbar tools, private controls, and the modal dialogs they open.
+	/// menu items, toolbar tools, private controls, and the modal dialogs they open. A test uses Ui
+	/// (e.g. Ui.mainForm()) before it touches the database, so that the connection is set.
 	/// </summary>
 	public static class Ui
 	{
