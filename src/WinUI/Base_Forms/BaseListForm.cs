@@ -185,12 +185,14 @@ namespace WinUI.Base_Forms
 			// 
 			// cmbEntryStatus
 			// 
+			this.cmbEntryStatus.Location = new System.Drawing.Point(250, 2);
 			this.cmbEntryStatus.Name = "cmbEntryStatus";
 			this.cmbEntryStatus.Size = new System.Drawing.Size(120, 19);
 			// 
 			// lblEntryStatus
 			// 
 			this.lblEntryStatus.AutoSize = true;
+			this.lblEntryStatus.Location = new System.Drawing.Point(180, 6);
 			this.lblEntryStatus.Name = "lblEntryStatus";
 			this.lblEntryStatus.Text = "Entry Status";
 			// 
