@@ -212,6 +212,19 @@ namespace ShareUI.Tests
 		}
 
 		[Fact]
+		public void aMenuWithoutTheViewRightGivesAMessageAndNoForm()
+		{
+			MainForm main = Ui.mainForm();
+			using (Dialogs dialogs = new Dialogs())
+			{
+				NcsCropDetail.loadlist(main, "M999", "#NCSCROPM");
+				Assert.Equal(new[] { "You are not permitted to view this screen" }, dialogs.texts);
+			}
+			Assert.Empty(main.MdiChildren);
+			main.Close();
+		}
+
+		[Fact]
 		public void instanceCreatesTheDetailFormNamedByTheList()
 		{
 			MainForm main = Ui.mainForm();
