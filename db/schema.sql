@@ -96,6 +96,13 @@ CREATE TABLE PartyMast (
     SecId VARCHAR(20),
     IsExpired INT NOT NULL DEFAULT 0, IsMinor INT NOT NULL DEFAULT 0,
     Remarks VARCHAR(255),
+    AgeOnOpDt INT, CommAddressId VARCHAR(20), ComAddMastId BIGINT, OrgTypeId VARCHAR(20), OrgSaluteId VARCHAR(20), GroupSexId VARCHAR(20),
+    RationCrdType VARCHAR(20), DLNo VARCHAR(30), PassportNo VARCHAR(30), GstNo VARCHAR(20), PFNo VARCHAR(30), RupayCardNo VARCHAR(20),
+    PMCode VARCHAR(20), AddProofType VARCHAR(20), DOBProofType VARCHAR(20), IdNtMark1 VARCHAR(100), IdNtMark2 VARCHAR(100),
+    IntroId BIGINT, GnPartyMastId BIGINT, PriPartyMastId BIGINT, ParentId BIGINT, AskMem VARCHAR(20), PMDesignationId VARCHAR(20),
+    ShgDistrictId BIGINT, ShgTalukId BIGINT, ShgPromoterId BIGINT, ShgCircleId BIGINT, OrgMastId VARCHAR(20), OrgBrMastId VARCHAR(20),
+    OrgAcNo VARCHAR(30), TotFMembers INT, TotDepdents INT, IsHandiCap INT NOT NULL DEFAULT 0, IsEmail INT NOT NULL DEFAULT 0,
+    IsSms INT NOT NULL DEFAULT 0, IsIVR INT NOT NULL DEFAULT 0, IsPausePost INT NOT NULL DEFAULT 0,
     Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
     EDt DATETIME, T INT NOT NULL DEFAULT 0,
     KEY (PartyNo)
@@ -177,7 +184,57 @@ INSERT INTO NcsUnit VALUES ('QTL', 'Quintal'), ('KG', 'Kilogram'), ('TON', 'Tonn
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M201', 1, 1);
 -- #endregion
 
--- #region issue 3: SHG masters
+-- #region issue 3: SHG masters (menu ids M301-M306)
+-- An SHG district is a PlaceMast district (DistrictId) with its two-digit code.
+CREATE TABLE ShgDistrict (
+    ShgDistrictId BIGINT PRIMARY KEY,
+    DistrictId VARCHAR(20) NOT NULL,
+    DistrictCode CHAR(2) NOT NULL,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE ShgCentre (
+    ShgCentreId BIGINT PRIMARY KEY,
+    Name VARCHAR(75) NOT NULL,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE ShgTaluk (
+    ShgTalukId BIGINT PRIMARY KEY,
+    Name VARCHAR(75) NOT NULL,
+    ShgDistrictId BIGINT,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE ShgCircle (
+    ShgCircleId BIGINT PRIMARY KEY,
+    Name VARCHAR(75) NOT NULL,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+-- The SHG Promoters list shows the promoters of type 2.
+CREATE TABLE ShgPromoter (
+    ShgPromoterId BIGINT PRIMARY KEY,
+    Name VARCHAR(75) NOT NULL,
+    PromoterType INT NOT NULL,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+-- The parties that head a group, with their designation (AllMast group DESIGNATION).
+CREATE TABLE PartyHead (
+    PartyMastId BIGINT PRIMARY KEY,
+    DesignationId VARCHAR(20),
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES
+    ('ADMIN', 'M301', 1, 1), ('ADMIN', 'M302', 1, 1), ('ADMIN', 'M303', 1, 1), ('ADMIN', 'M304', 1, 1), ('ADMIN', 'M305', 1, 1), ('ADMIN', 'M306', 1, 1);
 -- #endregion
 
 -- #region issue 4: share lists (menu ids M401-M404)
@@ -226,17 +283,210 @@ CREATE TABLE GBAtndDet (
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M401', 1, 0), ('ADMIN', 'M402', 1, 0), ('ADMIN', 'M403', 1, 0), ('ADMIN', 'M404', 1, 0);
 -- #endregion
 
--- #region issue 5: customers
+-- #region issue 5: customers (menu ids M501-M502)
+-- The number settings of each location: PartyNo = Pfix + VcNo padded with zeros to NoLen + Sfix.
+CREATE TABLE PartyNoMast (
+    LocId VARCHAR(20) PRIMARY KEY,
+    Pfix VARCHAR(10) NOT NULL DEFAULT '',
+    NoLen INT NOT NULL DEFAULT 1,
+    Sfix VARCHAR(10) NOT NULL DEFAULT ''
+);
+
+-- A customer's status (PartyMast.T).
+CREATE TABLE PartyStatus (
+    T INT PRIMARY KEY,
+    Name VARCHAR(20) NOT NULL
+);
+
+-- The rows of PartyDetail's grids: family members, land, machines and houses.
+CREATE TABLE PartyMem (
+    PartyMemId BIGINT PRIMARY KEY,
+    PartyMastId BIGINT NOT NULL,
+    MemPartyMastId BIGINT, Name VARCHAR(100), Relation VARCHAR(20), DOB DATE, DesignationId VARCHAR(20),
+    KEY (PartyMastId)
+);
+
+CREATE TABLE PartyLand (
+    PartyLandId BIGINT PRIMARY KEY,
+    PartyMastId BIGINT NOT NULL,
+    LandType VARCHAR(20), LandVillageId VARCHAR(20), SurveyNo VARCHAR(30), Area DECIMAL(10,2),
+    KEY (PartyMastId)
+);
+
+CREATE TABLE PartyMachine (
+    PartyMachineId BIGINT PRIMARY KEY,
+    PartyMastId BIGINT NOT NULL,
+    MachItemId VARCHAR(20), Qty INT, Value DECIMAL(12,2),
+    KEY (PartyMastId)
+);
+
+CREATE TABLE PartyHouse (
+    PartyHouseId BIGINT PRIMARY KEY,
+    PartyMastId BIGINT NOT NULL,
+    HouseType VARCHAR(40), Area DECIMAL(10,2), Value DECIMAL(12,2),
+    KEY (PartyMastId)
+);
+
+-- Common addresses: an address shared by customers, found by its reference name.
+CREATE TABLE ComAddMast (
+    ComAddMastId BIGINT PRIMARY KEY,
+    RefName VARCHAR(100) NOT NULL,
+    Dt DATE,
+    DoorNo VARCHAR(40), Add1 VARCHAR(100), Add2 VARCHAR(100), Add3 VARCHAR(100),
+    Village VARCHAR(60), Taluk VARCHAR(60), District VARCHAR(60), PinMastId VARCHAR(10),
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0
+);
+
+-- The customer list: each customer with its share-member account number (MemberNo).
+CREATE VIEW PartyAll AS
+SELECT PartyMast.*,
+    (SELECT MIN(Member.AcNo) FROM AcMast Member JOIN AcMast Head ON Head.AcMastId = Member.AcParentId
+     WHERE Member.PartyMastId = PartyMast.PartyMastId AND Head.AcSuperID = '#ACMASSHARECAPITAL') AS MemberNo
+FROM PartyMast;
+
+CREATE VIEW ComAddAll AS SELECT * FROM ComAddMast;
+
+INSERT INTO ComAddMast (ComAddMastId, RefName, Dt, Add1, Village, LocId) VALUES
+    (1, 'GANDHI NAGAR COLONY', '2026-04-01', 'GANDHI NAGAR', 'HULLAHALLI', 'HO'), (2, 'RAILWAY QUARTERS', '2026-04-01', 'STATION ROAD', 'KOPPA', 'BR1');
+INSERT INTO PartyNoMast VALUES ('HO', 'HO-', 5, ''), ('BR1', 'BR', 4, '/C');
+INSERT INTO PartyStatus VALUES (0, 'ACTIVE'), (1, 'DISABLED');
+INSERT INTO AllMast VALUES
+    ('OT01', 'ORGTYPE', 'INDIVIDUAL', 1), ('OT02', 'ORGTYPE', 'SELF HELP GROUP', 2), ('OT03', 'ORGTYPE', 'FIRM', 3), ('OT04', 'ORGTYPE', 'SOCIETY', 4),
+    ('OS01', 'ORGSALUTE', 'M/S', 1), ('OS02', 'ORGSALUTE', 'THE', 2),
+    ('CA01', 'COMMADDRESS', 'PERMANENT ADDRESS', 1), ('CA02', 'COMMADDRESS', 'PRESENT ADDRESS', 2), ('CA03', 'COMMADDRESS', 'OFFICE ADDRESS', 3),
+    ('AR01', 'AREA', 'RURAL', 1), ('AR02', 'AREA', 'SEMI URBAN', 2), ('AR03', 'AREA', 'URBAN', 3),
+    ('GS01', 'GROUPSEX', 'MALE GROUP', 1), ('GS02', 'GROUPSEX', 'FEMALE GROUP', 2), ('GS03', 'GROUPSEX', 'MIXED GROUP', 3),
+    ('ASKY', 'ASKMEM', 'YES', 1), ('ASKN', 'ASKMEM', 'NO', 2),
+    ('LT01', 'LANDTYPE', 'DRY LAND', 1), ('LT02', 'LANDTYPE', 'WET LAND', 2), ('LT03', 'LANDTYPE', 'GARDEN LAND', 3),
+    ('MI01', 'MACHITEM', 'TRACTOR', 1), ('MI02', 'MACHITEM', 'POWER TILLER', 2), ('MI03', 'MACHITEM', 'PUMP SET', 3),
+    ('OM01', 'ORGMAST', 'STATE GOVERNMENT', 1), ('OM02', 'ORGMAST', 'SUGAR FACTORY', 2),
+    ('OB01', 'ORGBRMAST', 'MYSURU', 1), ('OB02', 'ORGBRMAST', 'MANDYA', 2),
+    ('AP01', 'ADDPROOF', 'AADHAAR CARD', 1), ('AP02', 'ADDPROOF', 'VOTER ID', 2), ('AP03', 'ADDPROOF', 'RATION CARD', 3),
+    ('DP01', 'DOBPROOF', 'BIRTH CERTIFICATE', 1), ('DP02', 'DOBPROOF', 'SCHOOL CERTIFICATE', 2), ('DP03', 'DOBPROOF', 'PASSPORT', 3),
+    ('RC01', 'RATIONCARD', 'APL', 1), ('RC02', 'RATIONCARD', 'BPL', 2), ('RC03', 'RATIONCARD', 'AAY', 3);
+INSERT INTO PlaceMast VALUES
+    ('PO01', 'HULLAHALLI', 'POST', 'T01'), ('PO02', 'KOPPA', 'POST', 'T02'),
+    ('PIN01', '571314', 'PIN', 'T01'), ('PIN02', '571425', 'PIN', 'T02');
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M501', 1, 1), ('ADMIN', 'M502', 1, 1);
 -- #endregion
 
 -- #region issue 6: photos and signatures
+-- The customers' photos (ImageCode 'P') and signatures ('S').
+CREATE TABLE PhotoMast (
+    PartyMastId BIGINT NOT NULL,
+    ImageCode CHAR(1) NOT NULL,
+    ImageData LONGBLOB NOT NULL,
+    UserId VARCHAR(20),
+    EDt DATETIME,
+    PRIMARY KEY (PartyMastId, ImageCode)
+);
+
+-- Documents by account and document code ('#G1': the gold-loan ornament image).
+CREATE TABLE DocStore (
+    AcMastId BIGINT NOT NULL,
+    DocCode VARCHAR(20) NOT NULL,
+    DocData LONGBLOB NOT NULL,
+    PRIMARY KEY (AcMastId, DocCode)
+);
+
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN','M601',1,1), ('ADMIN','M602',1,1);
 -- #endregion
 
--- #region issue 7: Yashaswini insurance
+-- #region issue 7: Yashaswini insurance (menu ids M701-M702)
+-- A Yashaswini member is an account (AcMast) under an "#YI" head, for a customer (PartyMastId).
+ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF NOT EXISTS EccNo VARCHAR(30),
+    ADD COLUMN IF NOT EXISTS OpBal DECIMAL(14,2) NOT NULL DEFAULT 0;
+
+-- The insurance periods of a member: its own (FactAcMastId NULL) and its renewals (FactAcMastId = the member).
+CREATE TABLE YashMast (
+    YashMastID BIGINT PRIMARY KEY,
+    AcMastId BIGINT NOT NULL,
+    FactAcMastId BIGINT NULL,
+    FromDt DATE NOT NULL,
+    ToDt DATE NOT NULL,
+    Amount DECIMAL(14,2) NOT NULL DEFAULT 0,
+    IsNew INT NOT NULL DEFAULT 0,
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0,
+    KEY (AcMastId)
+);
+
+-- The dependents insured with a member; Amount = MedicalAmount + AccidentAmt.
+CREATE TABLE YashMem (
+    YashMemId BIGINT PRIMARY KEY,
+    AcMastId BIGINT NOT NULL,
+    PartyMastId BIGINT NULL,
+    Name VARCHAR(100),
+    Relation VARCHAR(20),
+    MedicalAmount DECIMAL(14,2) NOT NULL DEFAULT 0,
+    AccidentAmt DECIMAL(14,2) NOT NULL DEFAULT 0,
+    Amount DECIMAL(14,2) NOT NULL DEFAULT 0,
+    IsNew INT NOT NULL DEFAULT 0,
+    KEY (AcMastId)
+);
+
+-- The texts of an account by type (WinUI.RemarkDetail): NOTE, NOMINEE.
+CREATE TABLE AcRemark (
+    AcMastId BIGINT NOT NULL,
+    RemarkType VARCHAR(20) NOT NULL,
+    Remark VARCHAR(1000),
+    UserId VARCHAR(20), EDt DATETIME,
+    PRIMARY KEY (AcMastId, RemarkType)
+);
+
+INSERT INTO AcMast (AcMastId, Name, AcActID, HasSubAc) VALUES (71, 'YASHASWINI INSURANCE', '#YI', 1);
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M701', 1, 1), ('ADMIN', 'M702', 1, 1);
 -- #endregion
 
--- #region issue 8: PMSBY insurance
+-- #region issue 8: PMSBY insurance (menu id M801)
+-- A member account (AcMast under a head, for a customer PartyMastId) as the share and PMSBY member forms keep it
+-- (these columns serve issue 9 too): section, opening balances, dividend-deposit account, referred-by customer, ECC number;
+-- the PMSBY member's DGH flag.
+ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF NOT EXISTS OpBal DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DiviBal DECIMAL(14,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS OpProduct DECIMAL(14,2) NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS DpAcParentId BIGINT NULL, ADD COLUMN IF NOT EXISTS DpAcMastId BIGINT NULL,
+    ADD COLUMN IF NOT EXISTS ReferCustId BIGINT NULL, ADD COLUMN IF NOT EXISTS EccNo VARCHAR(30),
+    ADD COLUMN IF NOT EXISTS DGHFlag INT NOT NULL DEFAULT 0;
+
+-- The member-number settings of an account type (AcActID): fixed Pfix and Sfix, VcNo given by the next number (IsAutoNo = 1).
+-- A type with no row takes the three parts as typed.
+CREATE TABLE AcNoConfig (
+    AcActID VARCHAR(20) PRIMARY KEY,
+    Pfix VARCHAR(10) NOT NULL DEFAULT '',
+    Sfix VARCHAR(10) NOT NULL DEFAULT '',
+    IsAutoNo INT NOT NULL DEFAULT 0
+);
+
+-- Vouchers of an account (WinUI.VoucherMidDetail): DrCr 'D' debit or 'C' credit.
+CREATE TABLE VoucherMid (
+    VoucherMidId BIGINT PRIMARY KEY,
+    VoucherTypeId VARCHAR(10) NOT NULL,
+    Dt DATE NOT NULL,
+    AcParentId BIGINT NOT NULL,
+    AcMastId BIGINT NOT NULL,
+    DrCr CHAR(1) NOT NULL,
+    Amount DECIMAL(14,2) NOT NULL,
+    Narration VARCHAR(200),
+    Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
+    EDt DATETIME, T INT NOT NULL DEFAULT 0,
+    KEY (AcMastId)
+);
+
+-- The PMSBY head ("#GI" general insurance) and the savings head whose accounts take the dividends.
+INSERT INTO AcMast (AcMastId, Name, AcActID, AcSuperID, HasSubAc) VALUES
+    (801, 'PMSBY INSURANCE', '#GI', '#ACMASINSURANCE', 1),
+    (802, 'SAVINGS DEPOSIT', '#SB', '#ACMASDEPOSIT', 1);
+INSERT INTO AcNoConfig VALUES ('#GI', 'PM', '', 1);
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M801', 1, 1);
 -- #endregion
 
--- #region issue 9: share membership register
+-- #region issue 9: share membership register (menu id M901)
+-- The share member's own columns (the common ones are in issue 8's region).
+ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS GroupId VARCHAR(20), ADD COLUMN IF NOT EXISTS BmrNo VARCHAR(30),
+    ADD COLUMN IF NOT EXISTS BmrDt DATE, ADD COLUMN IF NOT EXISTS OccupationId VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS InstAmt DECIMAL(14,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS HomeLocId VARCHAR(20),
+    ADD COLUMN IF NOT EXISTS IgnorePayD INT NOT NULL DEFAULT 0;
+
+INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M901', 1, 1);
 -- #endregion

@@ -36,15 +36,30 @@ namespace ShareUI
 			addMenuItem(menuShare, "NCS Members", (sender, e) => openShareCommonList("M402", "#NCSM", "NCS Member List"));
 			addMenuItem(menuShare, "NCS Rates", (sender, e) => openShareCommonList("M403", "#NRM", "NCS Rate List"));
 			addMenuItem(menuShare, "GB Attendance", (sender, e) => openShareCommonList("M404", "#GBATTENDANCE", "GB Attendance List"));
+			addMenuItem(menuShare, "Share Member", (sender, e) => ShareDetail.loadlist(this, "M901", null));
 			#endregion
 
 			#region SHG
+			addMenuItem(menuShg, "SHG District", (sender, e) => SHGDistrictDetail.loadlist(this, "M301", "#SD"));
+			addMenuItem(menuShg, "SHG Centre", (sender, e) => ShgCentreDetail.loadlist(this, "M302", "#SCN"));
+			addMenuItem(menuShg, "SHG Taluks", (sender, e) => openShgCommonList("M303", "#ST", "SHG Taluk List"));
+			addMenuItem(menuShg, "SHG Circles", (sender, e) => openShgCommonList("M304", "#SC", "SHG Circle List"));
+			addMenuItem(menuShg, "SHG Promoters", (sender, e) => openShgCommonList("M305", "#SP", "SHG Promoter List"));
+			addMenuItem(menuShg, "Party Heads", (sender, e) => openShgCommonList("M306", "#PHM", "Party Head List"));
 			#endregion
 
 			#region Customers
+			addMenuItem(menuCustomer, "Customers", (sender, e) => PartyDetail.loadFindList(this, "M501", null, "ShareUI.PartyDetail"));
+			addMenuItem(menuCustomer, "Common Addresses", (sender, e) => PartyDetail.loadFindList(this, "M502", "#COMADDMAST", null).Text = "Common Address List");
+			addMenuItem(menuCustomer, "Customer", (sender, e) => openPartyDetail("M501"));
+			addMenuItem(menuCustomer, "Upload Photos", (sender, e) => PhotoGetSetDataBase.loadMe(this, "M601", "#UPLOADPH"));
+			addMenuItem(menuCustomer, "Download Photos", (sender, e) => PhotoGetSetDataBase.loadMe(this, "M602", "#DOWNLOADPH"));
 			#endregion
 
 			#region Insurance
+			addMenuItem(menuInsurance, "Yashaswini Insurance", (sender, e) => YashaswiniMastDetail.loadFindList(this, "M701", null));
+			addMenuItem(menuInsurance, "Yashaswini Member", (sender, e) => YashaswiniMastDetail.loadlist(this, "M702", null));
+			addMenuItem(menuInsurance, "PMSBY Member", (sender, e) => PMSBYDetail.loadlist(this, "M801", null));
 			#endregion
 		}
 
@@ -57,6 +72,26 @@ namespace ShareUI
 			findList.entityID = entityID;
 			findList.Text = title;
 			findList.showPermitted();
+		}
+
+		/// <summary>Opens the SHG list of an entity that has no detail form, as loadFindList opens it.</summary>
+		private void openShgCommonList(string menuID, string entityID, string title)
+		{
+			ShgCommonList findList = new ShgCommonList();
+			findList.MdiParent = this;
+			findList.mid = menuID;
+			findList.entityID = entityID;
+			findList.Text = title;
+			findList.showPermitted();
+		}
+
+		/// <summary>Opens the customer detail form on a new customer, as a list's Add opens it.</summary>
+		private void openPartyDetail(string menuID)
+		{
+			PartyDetail frm = new PartyDetail();
+			frm.MdiParent = this;
+			frm.mid = menuID;
+			frm.showPermitted();
 		}
 
 		#region Windows Form Designer generated code

@@ -201,7 +201,7 @@ namespace ShareUI
             {
                 nophotoFile = nophotoFile + @"\..\..\..";
             }
-            return nophotoFile + @"\DLL\Icons\NoPhoto.jpg";
+            return Path.Combine(nophotoFile, "DLL", "Icons", "NoPhoto.jpg");
         }
         private byte[] getNoPhotoData()
         {
@@ -242,7 +242,7 @@ namespace ShareUI
             {
                 nophotoFile = nophotoFile + @"\..\..\..";
             }
-            return nophotoFile + @"\DLL\Icons\NoSign.jpg";
+            return Path.Combine(nophotoFile, "DLL", "Icons", "NoSign.jpg");
         }
         private byte[] getNoSignData()
         {

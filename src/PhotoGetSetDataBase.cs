@@ -38,6 +38,7 @@ namespace ShareUI
                     this.textBoxGetImgPath.Text = Settings.companyInfo.photoPath;
                     break;
                 case "#DOWNLOADPH":
+                    this.tabControl1.SelectedTab = this.A2;
                     this.tabControl1.TabPages.Remove(this.tabControl1.TabPages["A1"]);
                     this.textBoxWriteImgPath.Text = Settings.companyInfo.photoPath;
                     break;
@@ -196,14 +197,14 @@ namespace ShareUI
                         photoImg = photo.getPhotoImage(dRow["PartyMastId"].ToString());
                         if (photoImg != null)
                         {
-                            fileName = this.textBoxWriteImgPath.Text + @"\" + dRow["PartyMastId"] + ".jpg";
+                            fileName = Path.Combine(this.textBoxWriteImgPath.Text, dRow["PartyMastId"] + ".jpg");
                             photoImg.Save(fileName, ImageFormat.Jpeg);
                         }
 
                         photoImg = photo.getSignImage(dRow["PartyMastId"].ToString());
                         if (photoImg != null)
                         {
-                            fileName = this.textBoxWriteImgPath.Text + @"\" + dRow["PartyMastId"] + "_S.jpg";
+                            fileName = Path.Combine(this.textBoxWriteImgPath.Text, dRow["PartyMastId"] + "_S.jpg");
                             photoImg.Save(fileName, ImageFormat.Jpeg);
                         }
 

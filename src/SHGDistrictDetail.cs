@@ -465,7 +465,7 @@ namespace ShareUI
 			findL.MdiParent = mainForm;
 			findL.mid=menuID;
 			findL.entityID=entityID;
-			findL.strDetailFormname="ShareUI.SHGTalukDetail";
+			findL.strDetailFormname="ShareUI.SHGDistrictDetail";
 			findL.Text="ShgDistrict  List";
 			findL.showPermitted();
 			return findL;

@@ -4,13 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using Share.DS;
 using WinUI.Base_Forms;
 using WinUI;
-using WinUI.Report_Forms;
-using TrxLib.UIHelper;
-using Admin_Controls;
-using BizRule;
 using System.Windows.Forms;
-using Selnezo;
-using TLBIT=ShareCertPrintLib;
 
 namespace ShareUI
 {

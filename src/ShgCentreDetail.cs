@@ -403,7 +403,7 @@ namespace ShareUI
 			frm.MdiParent = mainForm;
 			frm.mid = menuID;
 			frm.entityID = entityID;
-			frm.strDetailFormname = "ShareUI.SHGCentreDetail";
+			frm.strDetailFormname = "ShareUI.ShgCentreDetail";
 			frm.Text = "Shg Centre  List";
 			frm.showPermitted();
 			return frm;

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using WinUI.Base_Forms;
-using WinUI.Global_User_Exceptions;
 using Share;
 using WinUI;
 using Infragistics.Win;

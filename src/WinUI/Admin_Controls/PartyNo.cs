@@ -38,7 +38,7 @@ namespace WinUI.Admin_Controls
 				searchedName = string.Empty;
 				if (value != null && value != DBNull.Value && value.ToString() != string.Empty)
 				{
-					DataTable found = DataAccess.getDataSet("SELECT PartyNo, Name FROM PartyMast WHERE PartyMastId = @id", "@id", value).Tables[0];
+					DataTable found = DataAccess.getDataSet(showSql, "@id", value).Tables[0];
 					if (found.Rows.Count == 1)
 					{
 						searchedValue = found.Rows[0]["PartyNo"].ToString();
@@ -47,6 +47,23 @@ namespace WinUI.Admin_Controls
 				}
 				txtPartyNo.Text = searchedValue;
 			}
+		}
+
+		/// <summary>The number (PartyNo) and name (Name) of the id @id.</summary>
+		protected virtual string showSql
+		{
+			get { return "SELECT PartyNo, Name FROM PartyMast WHERE PartyMastId = @id"; }
+		}
+
+		/// <summary>The id of the typed number @no.</summary>
+		protected virtual string findSql
+		{
+			get { return "SELECT PartyMastId FROM PartyMast WHERE PartyNo = @no OR VcNo = @no ORDER BY PartyMastId LIMIT 1"; }
+		}
+
+		protected virtual string notFoundMsg
+		{
+			get { return "Customer not found"; }
 		}
 
 		private void txtPartyNo_Validating(object sender, System.ComponentModel.CancelEventArgs e)
@@ -61,10 +78,10 @@ namespace WinUI.Admin_Controls
 			{
 				return;
 			}
-			object id = DataAccess.getScalar("SELECT PartyMastId FROM PartyMast WHERE PartyNo = @no OR VcNo = @no ORDER BY PartyMastId LIMIT 1", "@no", typed);
+			object id = DataAccess.getScalar(findSql, "@no", typed);
 			if (id == null)
 			{
-				WinUIHelper.msgbox("Customer not found");
+				WinUIHelper.msgbox(notFoundMsg);
 				e.Cancel = true;
 				return;
 			}

@@ -1,0 +1,7 @@
+namespace Common.Model
+{
+	/// <summary>The group-head features of a customer (PartyDetail keeps one; the code uses no member).</summary>
+	public class PartyHead
+	{
+	}
+}

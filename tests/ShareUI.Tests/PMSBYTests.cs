@@ -1,0 +1,238 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+using WinUI;
+using WinUI.Admin_Controls;
+using WindowsControlLibraryInfragistic;
+using Xunit;
+
+namespace ShareUI.Tests
+{
+	/// <summary>The PMSBY member form from the main window and the tools it opens; then the rules they rest on.</summary>
+	public class PMSBYTests
+	{
+		/// <summary>The form with the PMSBY type chosen (a blank type asks when the box is left).</summary>
+		private static PMSBYDetail open(MainForm main)
+		{
+			PMSBYDetail form = Ui.openMenu<PMSBYDetail>(main, "PMSBY Member");
+			Members.chooseType(form, 801L);
+			return form;
+		}
+
+		/// <summary>A saved PMSBY member of a new customer, opened on the date given.</summary>
+		private static PMSBYDetail addMember(MainForm main, string customer, string openDate)
+		{
+			PMSBYDetail form = open(main);
+			Members.typeCustomer(form, customer);
+			Members.enter(form, openDate, "HO");
+			Ui.clickTool(form, "Save");
+			return form;
+		}
+
+		[Fact]
+		public void addsAMemberNumberedByItsType()
+		{
+			MainForm main = Ui.mainForm();
+			PMSBYDetail form = Ui.openMenu<PMSBYDetail>(main, "PMSBY Member");
+			using (Dialogs dialogs = new Dialogs(DialogResult.No))
+			{
+				Members.chooseType(form, null);
+				Assert.Equal(new[] { "Share Type is Blank,Continue ?" }, dialogs.texts);
+			}
+			Members.chooseType(form, 801L);
+			Assert.Equal("PM", Ui.field<UCTextEditor>(form, "txtPfix").Text);
+			Assert.False(Ui.field<UCTextEditor>(form, "txtPfix").Enabled);
+			Assert.False(Ui.field<UCTextEditor>(form, "txtVcno").Enabled);
+
+			string customer = Members.unique("PM");
+			long partyId = Members.newCustomer(customer);
+			Members.typeCustomer(form, customer);
+			Members.enter(form, "2026-04-20", "HO");
+			Ui.field<ucCheckBoxEditor>(form, "checkBoxDGHFlag").Checked = true;
+			Ui.clickTool(form, "Save");
+
+			DataRow stored = Members.account(form.displayID);
+			Assert.Equal(801L, stored["AcParentId"]);
+			Assert.Equal(partyId, stored["PartyMastId"]);
+			Assert.Equal("PM" + stored["VcNo"], stored["AcNo"]);
+			Assert.Equal(1, stored["DGHFlag"]);
+			Assert.True(int.Parse(stored["VcNo"].ToString()) > 0);
+			Assert.Equal(customer, Ui.field<UCTextEditor>(form, "txtName").Text);
+			Assert.Equal(stored["AcNo"], Ui.field<UCTextEditor>(form, "txtMemberNo").Text);
+			main.Close();
+		}
+
+		[Fact]
+		public void openingBalancesAreEditableOnlyBeforeTheBookBeginningDate()
+		{
+			MainForm main = Ui.mainForm();
+			PMSBYDetail form = open(main);
+			string[] balances = { "currencyOpBal", "currencyDiviBal", "currencyOpProduct" };
+			Members.enter(form, "2026-03-31", "HO");
+			Assert.Equal(new DateTime(2026, 4, 1), Ui.field<UCDateTimeEditor>(form, "dtBookBeginingDt").Value);
+			foreach (string name in balances)
+			{
+				Ui.call(form, name + "_Enter", form, EventArgs.Empty);
+				Assert.False(Ui.field<UCCurrencyEditor>(form, name).ReadOnly);
+			}
+			Members.enter(form, "2026-04-01", "HO");
+			foreach (string name in balances)
+			{
+				Ui.call(form, name + "_Enter", form, EventArgs.Empty);
+				Assert.True(Ui.field<UCCurrencyEditor>(form, name).ReadOnly);
+			}
+			main.Close();
+		}
+
+		[Fact]
+		public void refusesAClosedOrDisabledDividendAccount()
+		{
+			MainForm main = Ui.mainForm();
+			string holder = Members.unique("SB");
+			long partyId = Members.newCustomer(holder);
+			string good = Members.unique("G"), closed = Members.unique("C"), disabled = Members.unique("D");
+			long goodId = Members.newAccount(802, good, partyId, "2026-01-05");
+			Members.newAccount(802, closed, partyId, "2026-01-05", 1);
+			Members.newAccount(802, disabled, partyId, "2026-01-05", 0, 1);
+			PMSBYDetail form = open(main);
+			Ui.field<AcList>(form, "acList2DpAcParentId").aclistValue = 802L;
+			using (Dialogs dialogs = new Dialogs())
+			{
+				Members.typeSubAcno(form, "SubAcNODpAcmastId", closed);
+				Members.typeSubAcno(form, "SubAcNODpAcmastId", disabled);
+				Assert.Equal(new[] { "This A/c. has closed,Transaction restricted", "This is Disabled Account,Transaction restricted" }, dialogs.texts);
+			}
+			Assert.Equal(string.Empty, Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedValue);
+
+			Members.typeSubAcno(form, "SubAcNODpAcmastId", good);
+			Assert.Equal(holder, Ui.field<UCTextEditor>(form, "txtDpHolderName").Text);
+			Assert.Equal(goodId.ToString(), Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedValue);
+
+			Ui.field<SubAcno>(form, "SubAcNODpAcmastId").allowClosedAc = (int)MessageConstants.Yes;
+			Members.typeSubAcno(form, "SubAcNODpAcmastId", closed);
+			Assert.Equal(closed, Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedDisplay);
+			main.Close();
+		}
+
+		[Fact]
+		public void guardianInfoNeedsACustomerAndShowsTheGuardian()
+		{
+			MainForm main = Ui.mainForm();
+			PMSBYDetail form = open(main);
+			Button guardianInfo = Ui.field<Button>(form, "buttonGuardianInfo");
+			using (Dialogs dialogs = new Dialogs())
+			{
+				guardianInfo.PerformClick();
+				Assert.Equal(new[] { "Enter Curstomer ID\nThen Click this buttion to View Guardian Customer Info" }, dialogs.texts);
+			}
+			string guardian = Members.unique("GN");
+			string customer = Members.unique("MN");
+			Members.newCustomer(customer, Members.newCustomer(guardian));
+			Members.typeCustomer(form, customer);
+			guardianInfo.PerformClick();
+			Application.DoEvents();
+
+			GuardianView view = main.MdiChildren.OfType<GuardianView>().Last();
+			Assert.Equal(guardian, Ui.field<TextBox>(view, "txtPartyNo").Text);
+			Assert.Equal(guardian + " RAMA", Ui.field<TextBox>(view, "txtName").Text);
+			Assert.Equal("MAIN ROAD\r\nNANJANGUD", Ui.field<TextBox>(view, "txtAddress").Text);
+			main.Close();
+		}
+
+		[Fact]
+		public void transactionStoresAVoucherOfTheAccount()
+		{
+			MainForm main = Ui.mainForm();
+			string customer = Members.unique("PM");
+			Members.newCustomer(customer);
+			PMSBYDetail form = addMember(main, customer, "2026-04-20");
+			Ui.clickTool(form, "TRAN");
+
+			VoucherMidDetail voucher = main.MdiChildren.OfType<VoucherMidDetail>().Last();
+			Assert.Equal(customer, Ui.field<UCTextEditor>(voucher, "txtName").Text);
+			Ui.field<UCComboBox>(voucher, "cmbDrCr").Value = "C";
+			Ui.field<UCCurrencyEditor>(voucher, "currencyAmount").Value = 150m;
+			Ui.field<UCTextEditor>(voucher, "txtNarration").Text = "PREMIUM";
+			Ui.clickTool(voucher, "Save");
+
+			DataRow stored = DataAccess.getDataSet("SELECT * FROM VoucherMid WHERE AcMastId = @id", "@id", form.displayID).Tables[0].Rows[0];
+			Assert.Equal(stored["VoucherMidId"].ToString(), voucher.displayID);
+			Assert.Equal("#1", stored["VoucherTypeId"]);
+			Assert.Equal(801L, stored["AcParentId"]);
+			Assert.Equal("C", stored["DrCr"]);
+			Assert.Equal(150m, stored["Amount"]);
+			Assert.Equal("PREMIUM", stored["Narration"]);
+			main.Close();
+		}
+
+		[Fact]
+		public void openingBalancesListTheTypesAccountsAndSaveAnEditedOne()
+		{
+			MainForm main = Ui.mainForm();
+			string customer = Members.unique("PM");
+			Members.newCustomer(customer);
+			PMSBYDetail form = addMember(main, customer, "2026-03-10");
+			DataTable listed = null;
+			using (Timer timer = new Timer())
+			{
+				timer.Interval = 50;
+				timer.Tick += (sender, e) =>
+				{
+					SubAcOPBalList list = Application.OpenForms.OfType<SubAcOPBalList>().FirstOrDefault();
+					if (list != null && list.Visible)
+					{
+						timer.Stop();
+						listed = ((DataSet)Ui.field<UCUltraGrid>(list, "gridOpBal").DataSource).Tables[0];
+						listed.Select("AcMastId = " + form.displayID)[0]["OpBal"] = 250m;
+						using (new Dialogs())
+						{
+							Ui.field<Button>(list, "buttonSave").PerformClick();
+						}
+						list.Close();
+					}
+				};
+				timer.Start();
+				Ui.clickTool(form, "MASTOPBAL");
+			}
+			Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.True((DateTime)r["OpDt"] < new DateTime(2026, 4, 1)));
+			Assert.Empty(DataAccess.getDataSet("SELECT AcMastId FROM AcMast WHERE AcParentId <> 801 AND AcMastId IN ("
+				+ string.Join(",", listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"])) + ")").Tables[0].Rows);
+			Assert.Equal(250m, Members.account(form.displayID)["OpBal"]);
+			main.Close();
+		}
+
+		[Fact]
+		public void opBalIsAllowedOnlyForAnAccountOpenedBeforeTheBookBeginningDate()
+		{
+			DateTime book = new DateTime(2026, 4, 1);
+			Assert.True(WinUIHelper.isAllowToEnterMastOpBal(book.AddDays(-1), book));
+			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(book, book));
+			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(null, book));
+			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(book.AddDays(-1), null));
+		}
+
+		[Fact]
+		public void nextAndPreviousKeepToTheChosenType()
+		{
+			MainForm main = Ui.mainForm();
+			long partyId = Members.newCustomer(Members.unique("PM"));
+			long first = Members.newAccount(801, Members.unique("PM"), partyId, "2026-04-02");
+			Members.newAccount(1, Members.unique("S"), partyId, "2026-04-02");
+			long last = Members.newAccount(801, Members.unique("PM"), partyId, "2026-04-02");
+			PMSBYDetail form = open(main);
+			Ui.field<AcList>(form, "acList1").aclistValue = null;
+			Assert.Equal(string.Empty, Ui.call(form, "getNextAddlCondi"));
+
+			Members.chooseType(form, 801L);
+			Ui.clickTool(form, "Previous");
+			Assert.Equal(last.ToString(), form.displayID);
+			Ui.clickTool(form, "Previous");
+			Assert.Equal(first.ToString(), form.displayID);
+			Ui.clickTool(form, "Next");
+			Assert.Equal(last.ToString(), form.displayID);
+			main.Close();
+		}
+	}
+}
