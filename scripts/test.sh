@@ -5,9 +5,10 @@ cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 dotnet build tests/ShareUI.Tests/ShareUI.Tests.csproj -c Debug -nologo -v q
 out=tests/ShareUI.Tests/bin/Debug/net48
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner runs from the build output, so that the program's files (DLL/Icons) lie beside it as beside the program.
+cp -n "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.* "$out/"
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" "$out/ShareUI.Tests.dll" -parallel none -noappdomain | tee /tmp/shareui-tests.log
+MONO_IOMAP=all xvfb-run -a mono "$out/xunit.console.exe" "$out/ShareUI.Tests.dll" -parallel none -noappdomain | tee /tmp/shareui-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 total=$(grep -oE 'Total: [0-9]+' /tmp/shareui-tests.log | tail -1 | grep -oE '[0-9]+' || echo 0)

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using AxScanLibCtl;
 using BusinessRules;
@@ -11,38 +10,9 @@ using Common;
 using Share;
 using WindowsControlLibraryInfragistic;
 using Xunit;
-using Xunit.Sdk;
-
-[assembly: ShareUI.Tests.PhotoPlaceholders]
 
 namespace ShareUI.Tests
 {
-	/// <summary>
-	/// Photo looks for its NoPhoto/NoSign placeholders beside the running program, in a test run the test runner; so before
-	/// the first test of any class (PartyDetail and the insurance forms show photos too) they are copied there from the build.
-	/// </summary>
-	public class PhotoPlaceholdersAttribute : BeforeAfterTestAttribute
-	{
-		private static bool copied;
-
-		public override void Before(MethodInfo methodUnderTest)
-		{
-			if (!copied)
-			{
-				string icons = Directory.CreateDirectory(Path.GetDirectoryName((string)Ui.call(new Photo(), "getNoPhotoFileName"))).FullName;
-				foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(Photo).Assembly.Location), "DLL", "Icons")))
-				{
-					string target = Path.Combine(icons, Path.GetFileName(file));
-					if (!File.Exists(target))
-					{
-						File.Copy(file, target, true);
-					}
-				}
-				copied = true;
-			}
-		}
-	}
-
 	/// <summary>Photos and signatures: scanning, the placeholders, PhotoView, the bulk upload and download, and Photo's rules.</summary>
 	public class PhotoTests
 	{
