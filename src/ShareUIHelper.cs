@@ -42,7 +42,7 @@ namespace ShareUI
 
 		#region Utility tools
 		/// <summary>Adds the utility tools of a member account to the toolbar once: Transaction (TRAN), Member ID Card
-		/// (MEMIDCARD) and, shown when asked, Opening Balances (MASTOPBAL).</summary>
+		/// (MEMIDCARD) and, shown when asked, Opening Balances (MASTOPBAL). Every account type (strAcActID) has the same.</summary>
 		public void initializeShareMastUtilityToolBarAndTools(UltraToolbarsManager toolBar, string strAcActID, bool showMastOpBalMenu)
 		{
 			string[,] tools = { { "TRAN", "Transaction" }, { "MEMIDCARD", "Member ID Card" }, { "MASTOPBAL", "Opening Balances" } };
