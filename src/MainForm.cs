@@ -32,20 +32,20 @@ namespace ShareUI
 		{
 			#region Share
 			addMenuItem(menuShare, "NCS Crop Master", (sender, e) => NcsCropDetail.loadlist(this, "M201", "#NCSCROPM"));
-			addMenuItem(menuShare, "Meetings", (sender, e) => openShareCommonList("M401", "#MTMAST", "Meeting List"));
-			addMenuItem(menuShare, "NCS Members", (sender, e) => openShareCommonList("M402", "#NCSM", "NCS Member List"));
-			addMenuItem(menuShare, "NCS Rates", (sender, e) => openShareCommonList("M403", "#NRM", "NCS Rate List"));
-			addMenuItem(menuShare, "GB Attendance", (sender, e) => openShareCommonList("M404", "#GBATTENDANCE", "GB Attendance List"));
+			addMenuItem(menuShare, "Meetings", (sender, e) => openList(new ShareCommonList(), "M401", "#MTMAST", "Meeting List"));
+			addMenuItem(menuShare, "NCS Members", (sender, e) => openList(new ShareCommonList(), "M402", "#NCSM", "NCS Member List"));
+			addMenuItem(menuShare, "NCS Rates", (sender, e) => openList(new ShareCommonList(), "M403", "#NRM", "NCS Rate List"));
+			addMenuItem(menuShare, "GB Attendance", (sender, e) => openList(new ShareCommonList(), "M404", "#GBATTENDANCE", "GB Attendance List"));
 			addMenuItem(menuShare, "Share Member", (sender, e) => ShareDetail.loadlist(this, "M901", null));
 			#endregion
 
 			#region SHG
 			addMenuItem(menuShg, "SHG District", (sender, e) => SHGDistrictDetail.loadlist(this, "M301", "#SD"));
 			addMenuItem(menuShg, "SHG Centre", (sender, e) => ShgCentreDetail.loadlist(this, "M302", "#SCN"));
-			addMenuItem(menuShg, "SHG Taluks", (sender, e) => openShgCommonList("M303", "#ST", "SHG Taluk List"));
-			addMenuItem(menuShg, "SHG Circles", (sender, e) => openShgCommonList("M304", "#SC", "SHG Circle List"));
-			addMenuItem(menuShg, "SHG Promoters", (sender, e) => openShgCommonList("M305", "#SP", "SHG Promoter List"));
-			addMenuItem(menuShg, "Party Heads", (sender, e) => openShgCommonList("M306", "#PHM", "Party Head List"));
+			addMenuItem(menuShg, "SHG Taluks", (sender, e) => openList(new ShgCommonList(), "M303", "#ST", "SHG Taluk List"));
+			addMenuItem(menuShg, "SHG Circles", (sender, e) => openList(new ShgCommonList(), "M304", "#SC", "SHG Circle List"));
+			addMenuItem(menuShg, "SHG Promoters", (sender, e) => openList(new ShgCommonList(), "M305", "#SP", "SHG Promoter List"));
+			addMenuItem(menuShg, "Party Heads", (sender, e) => openList(new ShgCommonList(), "M306", "#PHM", "Party Head List"));
 			#endregion
 
 			#region Customers
@@ -63,21 +63,9 @@ namespace ShareUI
 			#endregion
 		}
 
-		/// <summary>Opens the share list of an entity that has no detail form, as loadFindList opens it.</summary>
-		private void openShareCommonList(string menuID, string entityID, string title)
+		/// <summary>Opens the list of an entity that has no detail form, as loadFindList opens it.</summary>
+		private void openList(WinUI.Base_Forms.BaseListForm findList, string menuID, string entityID, string title)
 		{
-			ShareCommonList findList = new ShareCommonList();
-			findList.MdiParent = this;
-			findList.mid = menuID;
-			findList.entityID = entityID;
-			findList.Text = title;
-			findList.showPermitted();
-		}
-
-		/// <summary>Opens the SHG list of an entity that has no detail form, as loadFindList opens it.</summary>
-		private void openShgCommonList(string menuID, string entityID, string title)
-		{
-			ShgCommonList findList = new ShgCommonList();
 			findList.MdiParent = this;
 			findList.mid = menuID;
 			findList.entityID = entityID;
