@@ -89,16 +89,6 @@ namespace ShareUI
 			return true;
 		}
 
-		protected override void refresh()
-		{
-			if (displayID == null)
-			{
-				add();
-				return;
-			}
-			base.refresh();
-		}
-
 		protected override void save()
 		{
 			base.save();

@@ -91,16 +91,6 @@ namespace ShareUI
 			return true;
 		}
 
-		protected override void refresh()
-		{
-			if (displayID == null)
-			{
-				add();
-				return;
-			}
-			base.refresh();
-		}
-
 		/// <summary>A good save shows the member again, or closes the form when the caller set isCloseAfterSave.</summary>
 		protected override void save()
 		{

@@ -91,16 +91,6 @@ namespace WinUI
 			txtNarration.Text = row["Narration"].ToString();
 		}
 
-		protected override void refresh()
-		{
-			if (displayID == null)
-			{
-				add();
-				return;
-			}
-			base.refresh();
-		}
-
 		protected override void save()
 		{
 			base.save();

@@ -182,9 +182,14 @@ namespace WinUI.Base_Forms
 			}
 		}
 
-		/// <summary>Shows displayID again from the store.</summary>
+		/// <summary>Shows displayID again from the store; with none (a new record) starts a blank one again.</summary>
 		protected virtual void refresh()
 		{
+			if (displayID == null)
+			{
+				add();
+				return;
+			}
 			view();
 		}
 
