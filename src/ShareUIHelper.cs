@@ -85,12 +85,7 @@ namespace ShareUI
 			{
 				setCombo(cmbHomeLocId, allLocationDs, "LocId");
 			}
-			DataSet status = new DataSet();
-			status.Tables.Add("Status").Columns.Add("T", typeof(int));
-			status.Tables[0].Columns.Add("Name", typeof(string));
-			status.Tables[0].Rows.Add(0, "ACTIVE");
-			status.Tables[0].Rows.Add(1, "FOR APPROVAL");
-			setCombo((UCComboBox)find(form, "cmbT"), status, "T");
+			setCombo((UCComboBox)find(form, "cmbT"), BusinessHelper.getStatusList(), "T");
 			((AcList)find(form, "acList2DpAcParentId")).setAcListComboByCondi("AcSuperID = '#ACMASDEPOSIT' AND HasSubAc = 1");
 		}
 

@@ -144,7 +144,7 @@ namespace ShareUI
 			}
 			allLocationDs = new Loc().getLocationList();
 			setCombo(cmbLocId, allLocationDs, "LocId");
-			setCombo(cmbT, new YashaswiniMast().getStatusList(), "T");
+			setCombo(cmbT, BusinessHelper.getStatusList(), "T");
 		}
 
 		private static void setCombo(UCComboBox combo, DataSet list, string valueMember)

@@ -65,6 +65,12 @@ namespace BusinessRules
 			row["T"] = t;
 		}
 
+		/// <summary>The statuses of a record (T, Name): stored, or waiting for approval.</summary>
+		public static DataSet getStatusList()
+		{
+			return DataAccess.getDataSet("SELECT 0 AS T, 'ACTIVE' AS Name UNION ALL SELECT 1, 'FOR APPROVAL'");
+		}
+
 		/// <summary>The audit columns that stampAudit fills, to add to a table's saved columns.</summary>
 		public static readonly string[] auditColumns = { "UserId", "LocId", "EDt", "T" };
 	}

@@ -47,12 +47,6 @@ namespace Share
 				+ "FROM PartyMast p WHERE p.PartyMastId = @id", "@id", partyMastID);
 		}
 
-		/// <summary>The statuses of a record (T, Name): stored or waiting for approval.</summary>
-		public DataSet getStatusList()
-		{
-			return DataAccess.getDataSet("SELECT 0 AS T, 'ACTIVE' AS Name UNION ALL SELECT 1, 'FOR APPROVAL'");
-		}
-
 		/// <summary>The members; condi may name acsub (the member account) and YashMast (its periods).</summary>
 		public DataSet getYashaswniniInsuranceList(string condi)
 		{
