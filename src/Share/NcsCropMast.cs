@@ -30,37 +30,21 @@ namespace Share
 				+ "FROM NcsCrop LEFT JOIN NcsUnit ON NcsUnit.NcsUnitID = NcsCrop.NcsUnitID WHERE " + condi + " ORDER BY NcsCrop.POrder, NcsCrop.Name");
 		}
 
+		/// <summary>A name used by another crop is an INFORMATION: the save stops until the user acknowledges it with OK.</summary>
 		public bool insert(DataSet ds, ErrorData errorData)
 		{
-			return save(ds, errorData, true);
+			return BusinessHelper.saveMaster(ds.Tables["NcsCrop"], "NcsCropId", "Name", nameUsedMsg, errorData, true, savedColumns);
 		}
 
 		public bool update(DataSet ds, ErrorData errorData)
 		{
-			return save(ds, errorData, false);
+			return BusinessHelper.saveMaster(ds.Tables["NcsCrop"], "NcsCropId", "Name", nameUsedMsg, errorData, false, savedColumns);
 		}
 
 		/// <summary>Stores the crop as waiting for approval (T = 1), without the checks.</summary>
 		public void postAnyWay(DataSet ds, EntryEnum entry)
 		{
-			DataRow row = ds.Tables["NcsCrop"].Rows[0];
-			BusinessHelper.stampAudit(row, 1);
-			DataAccess.saveRow("NcsCrop", "NcsCropId", row, entry == EntryEnum.Add, savedColumns);
-		}
-
-		/// <summary>A name used by another crop is an INFORMATION: the save stops until the user acknowledges it with OK.</summary>
-		private bool save(DataSet ds, ErrorData errorData, bool isNew)
-		{
-			DataRow row = ds.Tables["NcsCrop"].Rows[0];
-			object used = DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND NcsCropId <> @id", "@name", row["Name"], "@id", row["NcsCropId"]);
-			if (System.Convert.ToInt32(used) > 0 && !errorData.isAcknowledged(nameUsedMsg))
-			{
-				errorData.addRow(ResponseType.INFORMATION, nameUsedMsg);
-				return false;
-			}
-			BusinessHelper.stampAudit(row, 0);
-			DataAccess.saveRow("NcsCrop", "NcsCropId", row, isNew, savedColumns);
-			return true;
+			BusinessHelper.postMasterAnyWay(ds.Tables["NcsCrop"], "NcsCropId", entry, savedColumns);
 		}
 	}
 }
