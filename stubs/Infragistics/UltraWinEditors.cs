@@ -170,6 +170,7 @@ namespace Infragistics.Win.UltraWinEditors
         private Regex allowed;
         private string numberFormat;
         private decimal lastValue;
+        private int[] enterSelection;
 
         public event EventHandler ValueChanged;
 
@@ -220,6 +221,23 @@ namespace Infragistics.Win.UltraWinEditors
                 }
             }
             base.OnKeyPress(e);
+        }
+
+        /// <summary>A click that enters the box keeps the selection its Enter handlers made, so typing replaces the amount.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            enterSelection = MouseButtons == MouseButtons.None ? null : new[] { SelectionStart, SelectionLength };
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (enterSelection != null)
+            {
+                Select(enterSelection[0], enterSelection[1]);
+                enterSelection = null;
+            }
         }
 
         protected override void OnTextChanged(EventArgs e)

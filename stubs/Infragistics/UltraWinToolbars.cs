@@ -70,7 +70,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible
         {
             get { return visible; }
-            set { visible = item.Available = value; }
+            set
+            {
+                visible = item.Available = value;
+                // The toolbar lays its tools out again at once (Mono waits for a resize).
+                item.Owner?.PerformLayout();
+                item.Owner?.Invalidate();
+            }
         }
     }
 

@@ -109,8 +109,9 @@ namespace ShareUI.Tests
 
 				box.Focus();
 				box.Text = "AB";
-				Ui.field<UCComboBox>(form, "cmbDistrictId").Focus();
+				Ui.clickTool(form, "Save");
 				Assert.Equal("Numbers only allowed", dialogs.texts.Last());
+				Assert.Equal(4, dialogs.texts.Count);
 				Assert.Same(box, form.ActiveControl);
 				Assert.Equal(before, count(badCodes));
 				main.Close();
@@ -131,6 +132,9 @@ namespace ShareUI.Tests
 			openRow(list, "ShgDistrictId", id);
 			Assert.Equal(id, form.displayID);
 			Assert.Equal(code, Ui.field<UCTextEditor>(form, "txtDistrictCode").Text);
+			Ui.clickTool(form, "Find");
+			Assert.True(list.Visible);
+			Assert.True(Ui.drawnInFront(list));
 
 			Ui.clickTool(form, "Modify");
 			Assert.False(Ui.field<UCTextEditor>(form, "txtDistrictCode").Enabled);
@@ -235,6 +239,7 @@ namespace ShareUI.Tests
 				Ui.call(list, "gridFindresult_DoubleClick", grid, EventArgs.Empty);
 				Assert.Equal(typeof(WinUI.Base_Forms.BaseForm), list.childForm.GetType());
 				Assert.False(list.childForm.Visible);
+				Assert.True(list.Visible);
 			}
 			main.Close();
 		}

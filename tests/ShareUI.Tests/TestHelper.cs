@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Common;
 
@@ -90,6 +91,37 @@ namespace ShareUI.Tests
 					yield return strip;
 				}
 			}
+		}
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XOpenDisplay(IntPtr name);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+		private static readonly IntPtr display = XOpenDisplay(IntPtr.Zero);
+
+		/// <summary>The X windows in a window, bottom first, and the window that holds it.</summary>
+		private static IntPtr[] windowsIn(IntPtr window, out IntPtr parent)
+		{
+			IntPtr root, children;
+			int count;
+			XQueryTree(display, window, out root, out parent, out children, out count);
+			IntPtr[] found = new IntPtr[count];
+			for (int i = 0; i < count; i++)
+			{
+				found[i] = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+			}
+			return found;
+		}
+
+		/// <summary>Whether the MDI child is drawn in front of the others, as the X server stacks them (Mono's list of controls may say otherwise).</summary>
+		public static bool drawnInFront(Form child)
+		{
+			Application.DoEvents();
+			IntPtr frame, holder;
+			windowsIn(child.Handle, out frame);
+			return windowsIn(child.Parent.Handle, out holder).Last() == frame;
 		}
 
 		private static void Assert(bool condition, string message)

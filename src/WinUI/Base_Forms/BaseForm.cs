@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using Common;
 
@@ -83,9 +85,11 @@ namespace WinUI.Base_Forms
 		/// <summary>Shows the form when the user has the view right for its menu id; otherwise says so and drops the form.</summary>
 		public void showPermitted()
 		{
-			// A list without a detail form hands its rows to a bare BaseForm, which has nothing to show.
+			// A list without a detail form hands its rows to a bare BaseForm, which has nothing to show: the list,
+			// hidden when the bare form was attached to the main window, is shown again.
 			if (GetType() == typeof(BaseForm))
 			{
+				find();
 				return;
 			}
 			bool allowViewAdv;
@@ -199,14 +203,42 @@ namespace WinUI.Base_Forms
 			if (listForm != null && !listForm.IsDisposed)
 			{
 				listForm.Show();
+				// Under Mono, Show and Activate leave a re-shown MDI child behind the others.
+				listForm.SendToBack();
+				listForm.BringToFront();
 				listForm.Activate();
 			}
 		}
 
-		/// <summary>Ends the edit of the focused control, so its value is in the control.</summary>
+		/// <summary>Stores the record; the toolbar's Save has run the checks of the focused control first.</summary>
 		protected virtual void save()
 		{
-			Validate();
+		}
+
+		/// <summary>
+		/// Runs the Validating and Validated handlers of the focused control and of its parents, as Validate() does
+		/// (not implemented under Mono); false when one cancels.
+		/// </summary>
+		private bool validateActiveControl()
+		{
+			Control control = ActiveControl;
+			while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+			{
+				control = ((ContainerControl)control).ActiveControl;
+			}
+			MethodInfo onValidating = typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic);
+			MethodInfo onValidated = typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic);
+			for (; control != null && control != this; control = control.Parent)
+			{
+				CancelEventArgs args = new CancelEventArgs();
+				onValidating.Invoke(control, new object[] { args });
+				if (args.Cancel)
+				{
+					return false;
+				}
+				onValidated.Invoke(control, new object[] { EventArgs.Empty });
+			}
+			return true;
 		}
 
 		/// <summary>Shows the record again as stored, or a new blank one.</summary>
@@ -335,7 +367,10 @@ namespace WinUI.Base_Forms
 					}
 					break;
 				case "Save":
-					save();
+					if (validateActiveControl())
+					{
+						save();
+					}
 					break;
 				case "Delete":
 					delete();
@@ -359,6 +394,22 @@ namespace WinUI.Base_Forms
 					back();
 					break;
 			}
+		}
+
+		/// <summary>The error box shows only while it has text.</summary>
+		private void txtErrorDatas_Changed(object sender, EventArgs e)
+		{
+			txtErrorDatas.Visible = txtErrorDatas.Text.Length > 0;
+		}
+
+		/// <summary>The saved-at date sits by the audit boxes, on the side their labels leave free, where the form's designer gives it no place.</summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			if (lblEdt.Location.IsEmpty)
+			{
+				lblEdt.Location = new System.Drawing.Point(txtEntBy.Left, lblEntBy.Bottom <= txtEntBy.Top ? txtEntBy.Bottom + 2 : txtEntBy.Top - lblEdt.Height);
+			}
+			base.OnLoad(e);
 		}
 
 		private void cmdExit_Click(object sender, EventArgs e)
@@ -432,6 +483,8 @@ namespace WinUI.Base_Forms
 			this.txtErrorDatas.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			this.txtErrorDatas.TabStop = false;
 			this.txtErrorDatas.Visible = false;
+			this.txtErrorDatas.TextChanged += new System.EventHandler(this.txtErrorDatas_Changed);
+			this.txtErrorDatas.VisibleChanged += new System.EventHandler(this.txtErrorDatas_Changed);
 			// 
 			// detailFormToolBar
 			// 
@@ -467,6 +520,10 @@ namespace WinUI.Base_Forms
 			this.ucGroupBox1.Controls.Add(this.cmdExit);
 			this.ucGroupBox1.Name = "ucGroupBox1";
 			this.ucGroupBox1.Size = new System.Drawing.Size(236, 32);
+			// 
+			// detailFormtoolTip1
+			// 
+			this.detailFormtoolTip1.ShowAlways = true;
 			// 
 			// cmdExit
 			// 

@@ -196,6 +196,10 @@ namespace WinUI.Base_Forms
 			this.lblEntryStatus.Name = "lblEntryStatus";
 			this.lblEntryStatus.Text = "Entry Status";
 			// 
+			// listFormtoolTip1
+			// 
+			this.listFormtoolTip1.ShowAlways = true;
+			// 
 			// BaseListForm
 			// 
 			this.Controls.Add(this.cmbEntryStatus);
