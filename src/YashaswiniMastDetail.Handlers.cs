@@ -243,6 +243,8 @@ namespace ShareUI
 			{
 				return;
 			}
+			// Ends the grid's edit first, so the total follows the dependents' amounts.
+			gridInsuranceMem.UpdateData();
 			DataRow acMast = yashaswiniMastDS.Tables["AcMast"].Rows[0];
 			DataRow yashMast = yashaswiniMastDS.Tables["YashMast"].Rows[0];
 			acMast["AcParentId"] = acList1.aclistValue;
@@ -261,7 +263,6 @@ namespace ShareUI
 			yashMast["ToDt"] = dtpInsuPeriodTo.Value;
 			yashMast["Amount"] = currencyAmount.Value;
 			yashMast["IsNew"] = yesNoIsNew.Value ?? 0;
-			gridInsuranceMem.UpdateData();
 			ErrorData errorData = new ErrorData();
 			try
 			{
@@ -722,7 +723,7 @@ namespace ShareUI
 			{
 				YashaswiniMast yashaswiniMast = new YashaswiniMast();
 				string acMastID = yashaswiniMastDS.Tables["AcMast"].Rows[0]["AcMastId"].ToString();
-				yashaswiniMast.renew(acMastID, fromDt, toDt, currencyAmount.Value);
+				yashaswiniMast.renew(acMastID, fromDt, toDt, currencyAmount.Value, mid);
 				yashaswiniMast.fillRenewals(yashaswiniMastDS, acMastID);
 				cmbRenewals.DataSource = yashaswiniMastDS.Tables["Renewal"];
 				ucTabControl1.SelectedTab = ucTabControl1.Tabs["RENEWAL"];

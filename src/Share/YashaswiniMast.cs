@@ -76,11 +76,11 @@ namespace Share
 		}
 
 		/// <summary>Stores a renewal: a new period of the member.</summary>
-		public void renew(object acMastID, DateTime fromDt, DateTime toDt, decimal amount)
+		public void renew(object acMastID, DateTime fromDt, DateTime toDt, decimal amount, string mid)
 		{
 			DataAccess.execute("INSERT INTO YashMast SET YashMastID = @key, AcMastId = @id, FactAcMastId = @id, FromDt = @from, ToDt = @to, Amount = @amount, "
-				+ "IsNew = 0, UserId = @user, LocId = @loc, EDt = NOW(), T = 0", "@key", BusinessHelper.getTranNumber(), "@id", acMastID, "@from", fromDt,
-				"@to", toDt, "@amount", amount, "@user", Settings.userInfo.userId, "@loc", Settings.locationInfo.locationID);
+				+ "IsNew = 0, Mid = @mid, UserId = @user, LocId = @loc, EDt = NOW(), T = 0", "@key", BusinessHelper.getTranNumber(), "@id", acMastID, "@from", fromDt,
+				"@to", toDt, "@amount", amount, "@mid", mid, "@user", Settings.userInfo.userId, "@loc", Settings.locationInfo.locationID);
 		}
 
 		/// <summary>An Insurance No. used under the head is an ERROR; a customer insured again under it an INFORMATION the user may acknowledge.</summary>

@@ -40,7 +40,7 @@ namespace WinUI
 		private void fillList()
 		{
 			opBalDS = new SubAccount().getOpBalList(acList1.aclistValue, strLocID);
-			foreach (string column in new[] { "AcNo", "Name", "OpDt" })
+			foreach (string column in new[] { "AcMastId", "AcNo", "Name", "OpDt" })
 			{
 				opBalDS.Tables[0].Columns[column].ReadOnly = true;
 			}

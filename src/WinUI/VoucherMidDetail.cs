@@ -102,6 +102,7 @@ namespace WinUI
 				row["DrCr"] = cmbDrCr.Value;
 				row["Amount"] = currencyAmount.Value;
 				row["Narration"] = txtNarration.Text;
+				row["Mid"] = mid;
 				try
 				{
 					new VoucherMid().save(voucherMidDS, entry == EntryEnum.Add);

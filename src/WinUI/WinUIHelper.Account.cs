@@ -30,10 +30,11 @@ namespace WinUI
 		}
 
 		/// <summary>Opens the voucher entry of a voucher type (e.g. "#1"): the voucher displayID, else a new one for the
-		/// account given (head acParentId, account acMastId) or for none.</summary>
+		/// account given (head acParentId, account acMastId) or for none. It stores them under the menu id of the form it is opened from.</summary>
 		public void loadVoucherMidDetail(Form mdiParent, string displayID, string voucherTypeId, object acParentId = null, object acMastId = null)
 		{
 			VoucherMidDetail frm = new VoucherMidDetail();
+			frm.mid = mdiParent.ActiveMdiChild is Base_Forms.BaseForm ? ((Base_Forms.BaseForm)mdiParent.ActiveMdiChild).mid : null;
 			frm.MdiParent = mdiParent;
 			frm.displayID = displayID;
 			frm.entityID = voucherTypeId;

@@ -477,6 +477,12 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             }
             gridColumn.Visible = !hidden;
+            // A hidden column does not keep the current cell: it moves to the row's first shown cell.
+            UltraGrid grid = (UltraGrid)gridColumn.DataGridView;
+            if (hidden && grid.CurrentCell != null && grid.CurrentCell.OwningColumn == gridColumn)
+            {
+                grid.ActiveRow = grid.ActiveRow;
+            }
             if (width > 0)
             {
                 gridColumn.Width = width;

@@ -98,6 +98,9 @@ namespace ShareUI.Tests
 			Members.newAccount(802, disabled, partyId, "2026-01-05", 0, 1);
 			PMSBYDetail form = open(main);
 			Ui.field<AcList>(form, "acList2DpAcParentId").aclistValue = 802L;
+			Members.typeSubAcno(form, "SubAcNODpAcmastId", good);
+			Assert.Equal(holder, Ui.field<UCTextEditor>(form, "txtDpHolderName").Text);
+			Assert.Equal(goodId.ToString(), Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedValue);
 			using (Dialogs dialogs = new Dialogs())
 			{
 				Members.typeSubAcno(form, "SubAcNODpAcmastId", closed);
@@ -105,10 +108,11 @@ namespace ShareUI.Tests
 				Assert.Equal(new[] { "This A/c. has closed,Transaction restricted", "This is Disabled Account,Transaction restricted" }, dialogs.texts);
 			}
 			Assert.Equal(string.Empty, Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedValue);
-
-			Members.typeSubAcno(form, "SubAcNODpAcmastId", good);
-			Assert.Equal(holder, Ui.field<UCTextEditor>(form, "txtDpHolderName").Text);
-			Assert.Equal(goodId.ToString(), Ui.field<SubAcno>(form, "SubAcNODpAcmastId").searchedValue);
+			Assert.Equal(string.Empty, Ui.field<UCTextEditor>(form, "txtDpHolderName").Text);
+			Members.typeCustomer(form, holder);
+			Members.enter(form, "2026-04-20", "HO");
+			Ui.clickTool(form, "Save");
+			Assert.Equal(DBNull.Value, Members.account(form.displayID)["DpAcMastId"]);
 
 			Ui.field<SubAcno>(form, "SubAcNODpAcmastId").allowClosedAc = (int)MessageConstants.Yes;
 			Members.typeSubAcno(form, "SubAcNODpAcmastId", closed);
@@ -164,6 +168,7 @@ namespace ShareUI.Tests
 			Assert.Equal("C", stored["DrCr"]);
 			Assert.Equal(150m, stored["Amount"]);
 			Assert.Equal("PREMIUM", stored["Narration"]);
+			Assert.Equal("M801", stored["Mid"]);
 			main.Close();
 		}
 
@@ -175,6 +180,7 @@ namespace ShareUI.Tests
 			Members.newCustomer(customer);
 			PMSBYDetail form = addMember(main, customer, "2026-03-10");
 			DataTable listed = null;
+			object[] ids = null;
 			using (Timer timer = new Timer())
 			{
 				timer.Interval = 50;
@@ -184,8 +190,17 @@ namespace ShareUI.Tests
 					if (list != null && list.Visible)
 					{
 						timer.Stop();
-						listed = ((DataSet)Ui.field<UCUltraGrid>(list, "gridOpBal").DataSource).Tables[0];
-						listed.Select("AcMastId = " + form.displayID)[0]["OpBal"] = 250m;
+						UCUltraGrid grid = Ui.field<UCUltraGrid>(list, "gridOpBal");
+						listed = ((DataSet)grid.DataSource).Tables[0];
+						ids = listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"]).ToArray();
+						// The first cell takes the typing, then the member's balance is edited.
+						grid.BeginEdit(true);
+						grid.EditingControl.Text = "1";
+						grid.EndEdit();
+						grid.CurrentCell = grid["OpBal", listed.Rows.IndexOf(listed.Select("AcMastId = " + form.displayID)[0])];
+						grid.BeginEdit(true);
+						grid.EditingControl.Text = "250";
+						grid.EndEdit();
 						using (new Dialogs())
 						{
 							Ui.field<Button>(list, "buttonSave").PerformClick();
@@ -199,6 +214,7 @@ namespace ShareUI.Tests
 			Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.True((DateTime)r["OpDt"] < new DateTime(2026, 4, 1)));
 			Assert.Empty(DataAccess.getDataSet("SELECT AcMastId FROM AcMast WHERE AcParentId <> 801 AND AcMastId IN ("
 				+ string.Join(",", listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"])) + ")").Tables[0].Rows);
+			Assert.Equal(ids, listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"]));
 			Assert.Equal(250m, Members.account(form.displayID)["OpBal"]);
 			main.Close();
 		}

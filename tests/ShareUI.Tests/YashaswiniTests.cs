@@ -108,9 +108,12 @@ namespace ShareUI.Tests
 			string id = saveMember(form, customer);
 
 			Ui.clickTool(form, "Modify");
-			Ui.field<UCUltraGrid>(form, "gridInsuranceMem").Rows[0].Cells["MedicalAmount"].Value = 2000m;
-			Assert.Equal(2500m, Ui.field<UCCurrencyEditor>(form, "currencyAmount").Value);
+			UCUltraGrid grid = Ui.field<UCUltraGrid>(form, "gridInsuranceMem");
+			grid.CurrentCell = grid["MedicalAmount", 0];
+			grid.BeginEdit(true);
+			grid.EditingControl.Text = "2000";
 			Ui.clickTool(form, "Save");
+			Assert.Equal(2500m, Ui.field<UCCurrencyEditor>(form, "currencyAmount").Value);
 			Assert.Equal(2500m, DataAccess.getScalar("SELECT Amount FROM YashMem WHERE AcMastId = @id", "@id", id));
 			Assert.Equal(2500m, DataAccess.getScalar("SELECT Amount FROM YashMast WHERE AcMastId = @id AND FactAcMastId IS NULL", "@id", id));
 
@@ -119,7 +122,7 @@ namespace ShareUI.Tests
 				Ui.field<UCButton>(form, "buttonRenewal").PerformClick();
 				Assert.Equal("Renew the insurance from 01/05/2027 to 30/04/2028 ?", dialogs.texts.Single());
 			}
-			Assert.Equal(1L, count("SELECT COUNT(*) FROM YashMast WHERE FactAcMastId = @id AND FromDt = '2027-05-01'", "@id", id));
+			Assert.Equal(1L, count("SELECT COUNT(*) FROM YashMast WHERE FactAcMastId = @id AND FromDt = '2027-05-01' AND Mid = 'M702'", "@id", id));
 			Assert.Equal("01/05/2027 - 30/04/2028", Ui.field<UCComboBox>(form, "cmbRenewals").Items[0].ToString());
 			Assert.Equal(1, Ui.field<UCUltraGrid>(form, "GridRenewals").Rows.Count);
 			main.Close();
@@ -190,7 +193,7 @@ namespace ShareUI.Tests
 				DataAccess.execute("INSERT INTO YashMast SET YashMastID = @id, AcMastId = @id, FromDt = @from, ToDt = '2027-12-31'",
 					"@id", member, "@from", member == early ? "2026-03-31" : "2026-04-01");
 			}
-			new Share.YashaswiniMast().renew(late, new DateTime(2028, 1, 1), new DateTime(2028, 12, 31), 0);
+			new Share.YashaswiniMast().renew(late, new DateTime(2028, 1, 1), new DateTime(2028, 12, 31), 0, "M702");
 
 			MainForm main = Ui.mainForm();
 			YashaswiniList list = Ui.openMenu<YashaswiniList>(main, "Yashaswini Insurance");

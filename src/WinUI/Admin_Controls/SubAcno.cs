@@ -13,10 +13,9 @@ namespace WinUI.Admin_Controls
 	{
 		private TextBox txtSubAcno;
 		private object value;
+		private string searched = string.Empty;
 		/// <summary>The head (AcMastId) the number is looked up under; empty for all.</summary>
 		public string searchPfix = string.Empty;
-		/// <summary>The AcMastId found by the last lookup; empty for none.</summary>
-		public string searchedValue = string.Empty;
 		/// <summary>The value before the last lookup.</summary>
 		public string oldSearchedValue = string.Empty;
 		/// <summary>The holder's name of the account found.</summary>
@@ -34,6 +33,20 @@ namespace WinUI.Admin_Controls
 			txtSubAcno.Validating += new System.ComponentModel.CancelEventHandler(this.txtSubAcno_Validating);
 			Controls.Add(txtSubAcno);
 			Height = 22;
+		}
+
+		/// <summary>The AcMastId found by the last lookup; empty for none. Clearing it leaves the box with no account.</summary>
+		public string searchedValue
+		{
+			get { return searched; }
+			set
+			{
+				searched = value;
+				if (string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(Convert.ToString(this.value)))
+				{
+					subAcnoValue = string.Empty;
+				}
+			}
 		}
 
 		/// <summary>The chosen account's AcMastId; string.Empty itself when the box is cleared, null when never set.</summary>
