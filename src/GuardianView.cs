@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Share;
 
@@ -38,8 +37,13 @@ namespace ShareUI
 			txtPartyNo.Text = row["PartyNo"].ToString();
 			txtName.Text = (row["Name"] + " " + row["PName"]).Trim();
 			txtMobile.Text = row["Mobile"].ToString();
-			string[] address = { "DoorNo", "Add1", "Add2", "Add3", "Village", "Post", "Taluk", "District", "PinMastId" };
-			txtAddress.Text = string.Join("\r\n", address.Select(c => row[c].ToString()).Where(s => s.Length > 0));
+			foreach (string column in new string[] { "DoorNo", "Add1", "Add2", "Add3", "Village", "Post", "Taluk", "District", "PinMastId" })
+			{
+				if (row[column].ToString().Length > 0)
+				{
+					txtAddress.Text += (txtAddress.Text.Length > 0 ? "\r\n" : string.Empty) + row[column];
+				}
+			}
 		}
 
 		#region Windows Form Designer generated code

@@ -53,7 +53,7 @@ namespace ShareUI
 		public override DataSet fill()
 		{
 			base.fill();
-			new PMSBY().fillByID(pMSBYDS, displayID);
+			new MemberAcMast().fillByID(pMSBYDS, displayID);
 			return null;
 		}
 
@@ -74,7 +74,7 @@ namespace ShareUI
 		{
 			base.add();
 			pMSBYDS.Clear();
-			new PMSBY().createBlank(pMSBYDS);
+			new MemberAcMast().createBlank(pMSBYDS);
 			setControls();
 		}
 
@@ -97,7 +97,7 @@ namespace ShareUI
 				DataRow row = pMSBYDS.Tables["Acmast"].Rows[0];
 				ShareUIHelper.getControlValues(this, row, ShareUIHelper.memberControls);
 				row["Mid"] = mid;
-				switch (ShareUIHelper.saveMember(new PMSBY(), pMSBYDS, entry, txtErrorDatas))
+				switch (ShareUIHelper.saveMember(new MemberAcMast(), pMSBYDS, entry, txtErrorDatas))
 				{
 					case ShareUIHelper.SaveResult.Saved:
 						refreshAfterSave();
@@ -121,7 +121,7 @@ namespace ShareUI
 
 		private void partyNo1_Validated(object sender, EventArgs e)
 		{
-			new PMSBY().fillParty(pMSBYDS, partyNo1.partyNoValue);
+			new MemberAcMast().fillParty(pMSBYDS, partyNo1.partyNoValue);
 			showParty();
 		}
 

@@ -106,61 +106,6 @@ namespace ShareUI
 				cmbShgCircleID, "ShgCircleId", cmbShgPromoterID, "ShgPromoterId", cmbParentId, "ParentId", txtRemarks, "Remarks",
 				checkBoxIsSms, "IsSms", checkBoxIsEmail, "IsEmail", checkBoxIVR, "IsIVR", checkBoxIsHandiCap, "IsHandiCap", checkBoxIsPausePost, "IsPausePost" };
 		}
-
-		private static void setControlValue(Control control, object value)
-		{
-			if (control is UCComboBox)
-			{
-				((UCComboBox)control).Value = value;
-			}
-			else if (control is UCDateTimeEditor)
-			{
-				((UCDateTimeEditor)control).Value = value;
-			}
-			else if (control is UCCurrencyEditor)
-			{
-				((UCCurrencyEditor)control).Value = value is DBNull ? 0 : Convert.ToDecimal(value);
-			}
-			else if (control is CheckBox)
-			{
-				((CheckBox)control).Checked = !(value is DBNull) && Convert.ToInt32(value) == 1;
-			}
-			else if (control is PartyNo)
-			{
-				((PartyNo)control).partyNoValue = value;
-			}
-			else
-			{
-				control.Text = value.ToString();
-			}
-		}
-
-		/// <summary>The value of an entry control for a column of the type; an empty box is no value in a column that is not text.</summary>
-		private static object controlValue(Control control, Type columnType)
-		{
-			object value = control.Text;
-			if (control is UCComboBox)
-			{
-				value = ((UCComboBox)control).Value;
-			}
-			else if (control is UCDateTimeEditor)
-			{
-				value = ((UCDateTimeEditor)control).Value;
-			}
-			else if (control is UCCurrencyEditor)
-			{
-				value = ((UCCurrencyEditor)control).Value;
-			}
-			else if (control is CheckBox)
-			{
-				value = ((CheckBox)control).Checked ? 1 : 0;
-			}
-			else if (control is PartyNo)
-			{
-				value = ((PartyNo)control).partyNoValue;
-			}
-			return value == null || (value as string == string.Empty && columnType != typeof(string)) ? DBNull.Value : value;
-		}
 		#endregion
 
 		#region view, fill, setControls, add
@@ -196,7 +141,8 @@ namespace ShareUI
 			DataRow drwParty = partyMastDS.Tables["PartyMast"].Rows[0];
 			for (int i = 0; i < boundControls.Length; i += 2)
 			{
-				setControlValue((Control)boundControls[i], drwParty[(string)boundControls[i + 1]]);
+				object value = drwParty[(string)boundControls[i + 1]];
+				ShareUIHelper.setValue((Control)boundControls[i], value is DBNull ? null : value);
 			}
 			string aadharIdNo = drwParty["AadharIdNo"].ToString().PadRight(12);
 			txtAadharIdNo1.Text = aadharIdNo.Substring(0, 4).Trim();
@@ -224,7 +170,7 @@ namespace ShareUI
 		}
 		#endregion
 
-		#region modify, delete, refresh, find, reset, readXml
+		#region modify, delete, refresh, find
 		protected override bool modify()
 		{
 			if (base.modify())
@@ -255,11 +201,6 @@ namespace ShareUI
 			}
 			base.find();
 		}
-
-		protected override void readXml()
-		{
-			base.readXml(partyMastDS);
-		}
 		#endregion
 
 		#region save
@@ -274,7 +215,9 @@ namespace ShareUI
 			for (int i = 0; i < boundControls.Length; i += 2)
 			{
 				string column = (string)boundControls[i + 1];
-				drwParty[column] = controlValue((Control)boundControls[i], drwParty.Table.Columns[column].DataType);
+				// An empty box is no value in a column that is not text.
+				object value = ShareUIHelper.getValue((Control)boundControls[i]);
+				drwParty[column] = value == null || (value as string == string.Empty && drwParty.Table.Columns[column].DataType != typeof(string)) ? DBNull.Value : value;
 			}
 			drwParty["AadharIdNo"] = txtAadharIdNo1.Text + txtAadharIdNo2.Text + txtAadharIdNo3.Text;
 			drwParty["Mid"] = this.mid;

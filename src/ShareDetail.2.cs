@@ -57,7 +57,7 @@ namespace ShareUI
 		public override DataSet fill()
 		{
 			base.fill();
-			new ShareMast().fillByID(shareMastDS, displayID);
+			new MemberAcMast().fillByID(shareMastDS, displayID);
 			return null;
 		}
 
@@ -76,7 +76,7 @@ namespace ShareUI
 		{
 			base.add();
 			shareMastDS.Clear();
-			new ShareMast().createBlank(shareMastDS);
+			new MemberAcMast().createBlank(shareMastDS);
 			setControls();
 		}
 
@@ -100,7 +100,7 @@ namespace ShareUI
 				DataRow row = shareMastDS.Tables["AcMast"].Rows[0];
 				ShareUIHelper.getControlValues(this, row, ShareUIHelper.memberControls);
 				row["Mid"] = mid;
-				switch (ShareUIHelper.saveMember(new ShareMast(), shareMastDS, entry, txtErrorDatas))
+				switch (ShareUIHelper.saveMember(new MemberAcMast(), shareMastDS, entry, txtErrorDatas))
 				{
 					case ShareUIHelper.SaveResult.Saved:
 						refreshAfterSave();
@@ -143,7 +143,7 @@ namespace ShareUI
 
 		private void partyNo1_Validated(object sender, EventArgs e)
 		{
-			new ShareMast().fillParty(shareMastDS, partyNo1.partyNoValue);
+			new MemberAcMast().fillParty(shareMastDS, partyNo1.partyNoValue);
 			showParty();
 		}
 

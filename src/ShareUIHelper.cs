@@ -148,7 +148,7 @@ namespace ShareUI
 			return found.Length > 0 ? found[0] : null;
 		}
 
-		private static void setValue(Control control, object value)
+		public static void setValue(Control control, object value)
 		{
 			if (control is AcList)
 			{
@@ -184,7 +184,7 @@ namespace ShareUI
 			}
 		}
 
-		private static object getValue(Control control)
+		public static object getValue(Control control)
 		{
 			return control is AcList ? ((AcList)control).aclistValue
 				: control is PartyNo ? ((PartyNo)control).partyNoValue

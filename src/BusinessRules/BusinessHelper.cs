@@ -70,8 +70,5 @@ namespace BusinessRules
 		{
 			return DataAccess.getDataSet("SELECT 0 AS T, 'ACTIVE' AS Name UNION ALL SELECT 1, 'FOR APPROVAL'");
 		}
-
-		/// <summary>The audit columns that stampAudit fills, to add to a table's saved columns.</summary>
-		public static readonly string[] auditColumns = { "UserId", "LocId", "EDt", "T" };
 	}
 }

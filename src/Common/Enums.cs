@@ -48,9 +48,7 @@ namespace Common
 
 	public enum MsgButtonsEnum
 	{
-		OK = 0,
-		YesNo = 1,
-		YesNoCancel = 2
+		YesNo = 1
 	}
 
 	public enum MessageConstants

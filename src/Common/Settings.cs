@@ -15,15 +15,12 @@ namespace Common
 		/// <summary>Fills the three holders from the rows of the user, its location and its company.</summary>
 		public static void load(string userId)
 		{
-			DataRow user = DataAccess.getDataSet("SELECT UserId, UserName, LocId FROM UserMast WHERE UserId = @id", "@id", userId).Tables[0].Rows[0];
+			DataRow user = DataAccess.getDataSet("SELECT UserId, LocId FROM UserMast WHERE UserId = @id", "@id", userId).Tables[0].Rows[0];
 			userInfo.userId = user["UserId"].ToString();
-			userInfo.userName = user["UserName"].ToString();
-			DataRow location = DataAccess.getDataSet("SELECT LocId, Name, YearStartDt, CompanyId FROM LocMast WHERE LocId = @id", "@id", user["LocId"]).Tables[0].Rows[0];
+			DataRow location = DataAccess.getDataSet("SELECT LocId, YearStartDt, CompanyId FROM LocMast WHERE LocId = @id", "@id", user["LocId"]).Tables[0].Rows[0];
 			locationInfo.locationID = location["LocId"].ToString();
-			locationInfo.locationName = location["Name"].ToString();
 			locationInfo.yearStartDt = (DateTime)location["YearStartDt"];
-			DataRow company = DataAccess.getDataSet("SELECT CompanyId, Name, ActivePHID, PhotoPath, AisCustomerID FROM CompanyMast WHERE CompanyId = @id", "@id", location["CompanyId"]).Tables[0].Rows[0];
-			companyInfo.companyName = company["Name"].ToString();
+			DataRow company = DataAccess.getDataSet("SELECT CompanyId, ActivePHID, PhotoPath, AisCustomerID FROM CompanyMast WHERE CompanyId = @id", "@id", location["CompanyId"]).Tables[0].Rows[0];
 			companyInfo.ActivePHID = company["ActivePHID"].ToString();
 			companyInfo.photoPath = company["PhotoPath"].ToString();
 			companyInfo.aiscustomerID = company["AisCustomerID"].ToString();
@@ -33,19 +30,16 @@ namespace Common
 	public class UserInfo
 	{
 		public string userId;
-		public string userName;
 	}
 
 	public class LocationInfo
 	{
 		public string locationID;
-		public string locationName;
 		public DateTime yearStartDt;
 	}
 
 	public class CompanyInfo
 	{
-		public string companyName;
 		public string ActivePHID;
 		public string photoPath;
 		public string aiscustomerID;

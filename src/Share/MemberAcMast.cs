@@ -1,30 +1,30 @@
 using System;
 using System.Data;
-using System.Linq;
 using BusinessRules;
 using Common;
+using Share.DS;
 
 namespace Share
 {
 	/// <summary>
 	/// A member account: an AcMast row under an account head (AcParentId) for a customer (PartyMastId), with its
-	/// number Pfix + VcNo + Sfix (AcNo), opening balances and dividend-deposit account. The base of the share
-	/// member (ShareMast) and the PMSBY member (PMSBY); the account is the DataSet's first table.
+	/// number Pfix + VcNo + Sfix (AcNo), opening balances and dividend-deposit account: the share member (ShareDetail)
+	/// and the PMSBY member (PMSBYDetail); the account is the DataSet's first table.
 	/// </summary>
-	public abstract class MemberAcMast
+	public class MemberAcMast
 	{
 		public const string numberUsedMsg = "Member No already exists under this type";
 		public const string customerUsedMsg = "The customer is already a member of this type";
 		/// <summary>Columns stamped by nobody here, so a save leaves them as they are.</summary>
-		private static readonly string[] unsavedColumns = { "AcMastId", "VerifiedBy", "ApprovedBy", "PhId" };
+		private static readonly string[] unsavedColumns = { "VerifiedBy", "ApprovedBy", "PhId" };
 
 		#region Reading
 		/// <summary>Fills the account by AcMastId, and the DataSet's "PartyMast" table with its customer.</summary>
 		public void fillByID(DataSet ds, string displayID)
 		{
 			DataTable table = ds.Tables[0];
-			string columns = string.Join(", ", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-			DataAccess.fillTable(ds, table.TableName, "SELECT " + columns + " FROM AcMast WHERE AcMastId = @id", "@id", displayID);
+			DataAccess.fillTable(ds, table.TableName, "SELECT AcMastId, " + string.Join(", ", DSHelper.columnsOf(table)) + " FROM AcMast WHERE AcMastId = @id",
+				"@id", displayID);
 			fillParty(ds, table.Rows.Count > 0 ? table.Rows[0]["PartyMastId"] : null);
 		}
 
@@ -135,19 +135,8 @@ namespace Share
 			object locId = row["LocId"];
 			BusinessHelper.stampAudit(row, t);
 			row["LocId"] = locId;
-			string[] columns = row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(unsavedColumns).ToArray();
-			DataAccess.saveRow("AcMast", "AcMastId", row, isNew, columns);
+			DataAccess.saveRow("AcMast", "AcMastId", row, isNew, DSHelper.columnsOf(row.Table, unsavedColumns));
 		}
 		#endregion
-	}
-
-	/// <summary>The share member (ShareDetail): an account under a share-capital head (AcSuperID '#ACMASSHARECAPITAL').</summary>
-	public class ShareMast : MemberAcMast
-	{
-	}
-
-	/// <summary>The PMSBY insurance member (PMSBYDetail): an account under a "#GI" head.</summary>
-	public class PMSBY : MemberAcMast
-	{
 	}
 }

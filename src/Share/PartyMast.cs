@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using BusinessRules;
 using Common;
@@ -90,11 +89,11 @@ namespace Share
 			new Party().setPartyNo(row);
 			DataAccess.inTransaction(exec =>
 			{
-				DataAccess.saveRow(exec, "PartyMast", "PartyMastId", row, isNew, columnsOf(master, notStored));
+				DataAccess.saveRow(exec, "PartyMast", "PartyMastId", row, isNew, DSHelper.columnsOf(master, notStored));
 				foreach (string child in PartyMastDS.childTables)
 				{
 					exec("DELETE FROM " + child + " WHERE PartyMastId = @id", new object[] { "@id", row["PartyMastId"] });
-					string[] columns = columnsOf(ds.Tables[child], auditColumns);
+					string[] columns = DSHelper.columnsOf(ds.Tables[child], auditColumns);
 					foreach (DataRow childRow in ds.Tables[child].Rows)
 					{
 						// A grid's new row left empty is no row.
@@ -108,23 +107,9 @@ namespace Share
 			});
 		}
 
-		/// <summary>The stored columns of a table of PartyMastDS after its key, less the ones left out.</summary>
-		private static string[] columnsOf(DataTable table, string[] leftOut)
-		{
-			List<string> columns = new List<string>();
-			for (int i = 1; i < table.Columns.Count; i++)
-			{
-				if (Array.IndexOf(leftOut, table.Columns[i].ColumnName) < 0)
-				{
-					columns.Add(table.Columns[i].ColumnName);
-				}
-			}
-			return columns.ToArray();
-		}
-
 		private static string selectSql(DataTable table, params string[] leftOut)
 		{
-			return "SELECT " + table.Columns[0].ColumnName + ", " + string.Join(", ", columnsOf(table, leftOut)) + " FROM " + table.TableName
+			return "SELECT " + table.Columns[0].ColumnName + ", " + string.Join(", ", DSHelper.columnsOf(table, leftOut)) + " FROM " + table.TableName
 				+ " WHERE PartyMastId = @id";
 		}
 	}

@@ -16,12 +16,10 @@ namespace WinUI
 		private Button buttonOK;
 		private Button buttonIgnore;
 		private Button buttonCancel;
-		private DataSet entryDS;
 
 		public ErrorList(ErrorData errorData, DataSet ds)
 		{
 			InitializeComponent();
-			entryDS = ds;
 			gridErrors.DataSource = errorData.Tables[0];
 		}
 

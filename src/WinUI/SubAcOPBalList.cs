@@ -32,7 +32,7 @@ namespace WinUI
 
 		private void SubAcOPBalList_Load(object sender, EventArgs e)
 		{
-			acList1.setAcListComboByCondi("((" + strAcListCondiString + ") OR AcMastId = '" + Utility.CleanString(strAcParentID) + "') AND HasSubAc = 1");
+			acList1.setAcListComboByCondi("((" + strAcListCondiString + ") OR AcMastId = @head) AND HasSubAc = 1", "@head", strAcParentID);
 			acList1.aclistValue = strAcParentID;
 			fillList();
 		}

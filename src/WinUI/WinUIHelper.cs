@@ -22,16 +22,7 @@ namespace WinUI
 
 		public static DialogResult msgbox(string msg, MsgButtonsEnum buttons, MessageBoxDefaultButton defaultButton)
 		{
-			MessageBoxButtons boxButtons = MessageBoxButtons.OK;
-			if (buttons == MsgButtonsEnum.YesNo)
-			{
-				boxButtons = MessageBoxButtons.YesNo;
-			}
-			else if (buttons == MsgButtonsEnum.YesNoCancel)
-			{
-				boxButtons = MessageBoxButtons.YesNoCancel;
-			}
-			return MessageBox.Show(msg, caption, boxButtons, MessageBoxIcon.Question, defaultButton);
+			return MessageBox.Show(msg, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, defaultButton);
 		}
 
 		public static void showDalException(DALException dalEx)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace Share.DS
@@ -30,6 +31,20 @@ namespace Share.DS
 			table.Columns.Add("T", typeof(int)).DefaultValue = 0;
 			table.PrimaryKey = new DataColumn[] { table.Columns[0] };
 			return table;
+		}
+
+		/// <summary>The columns of a table after its key, less the ones left out.</summary>
+		public static string[] columnsOf(DataTable table, params string[] leftOut)
+		{
+			List<string> columns = new List<string>();
+			for (int i = 1; i < table.Columns.Count; i++)
+			{
+				if (Array.IndexOf(leftOut, table.Columns[i].ColumnName) < 0)
+				{
+					columns.Add(table.Columns[i].ColumnName);
+				}
+			}
+			return columns.ToArray();
 		}
 	}
 

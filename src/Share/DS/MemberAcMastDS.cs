@@ -1,5 +1,5 @@
+using System;
 using System.Data;
-using System.Linq;
 
 namespace Share.DS
 {
@@ -14,7 +14,10 @@ namespace Share.DS
 		/// <summary>Adds the account table (these columns and the form's own) as the DataSet's first table, then the customer table.</summary>
 		public static void addTables(DataSet ds, string tableName, params string[] ownColumns)
 		{
-			DataTable table = DSHelper.addTable(ds, tableName, "AcMastId", columns.Concat(ownColumns).ToArray());
+			string[] all = new string[columns.Length + ownColumns.Length];
+			columns.CopyTo(all, 0);
+			ownColumns.CopyTo(all, columns.Length);
+			DataTable table = DSHelper.addTable(ds, tableName, "AcMastId", all);
 			foreach (DataColumn column in table.Columns)
 			{
 				if (column.DataType == typeof(decimal))

@@ -40,14 +40,14 @@ namespace WinUI.Admin_Controls
 			}
 			else
 			{
-				setAcListComboByCondi("AcActID = '" + Utility.CleanString(kind) + "' AND HasSubAc = 1");
+				setAcListComboByCondi("AcActID = @kind AND HasSubAc = 1", "@kind", kind);
 			}
 		}
 
-		/// <summary>Loads the heads that meet the condition.</summary>
-		public void setAcListComboByCondi(string condi)
+		/// <summary>Loads the heads that meet the condition, whose values may be given as parameters (name, value pairs).</summary>
+		public void setAcListComboByCondi(string condi, params object[] nameValues)
 		{
-			aclistDS = DataAccess.getDataSet("SELECT AcMastId, Name FROM AcMast WHERE " + condi + " ORDER BY Name");
+			aclistDS = DataAccess.getDataSet("SELECT AcMastId, Name FROM AcMast WHERE " + condi + " ORDER BY Name", nameValues);
 			cmbAcList.DataSource = aclistDS;
 		}
 	}

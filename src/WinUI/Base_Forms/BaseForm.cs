@@ -263,14 +263,9 @@ namespace WinUI.Base_Forms
 		{
 		}
 
-		/// <summary>Loads the draft of this screen saved as XML, when there is one.</summary>
+		/// <summary>The draft of a screen's record (nothing calls readXml).</summary>
 		protected void readXml(DataSet ds)
 		{
-			string fileName = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Name + ".xml");
-			if (System.IO.File.Exists(fileName))
-			{
-				ds.ReadXml(fileName);
-			}
 		}
 
 		/// <summary>Fills the audit boxes from the record: entered, verified and approved by, location, entry date.</summary>
