@@ -1,7 +1,7 @@
 -- ShareUI schema: tables, views and the rows the screens need to start.
 -- Loaded by db/server into a new database (lower_case_table_names=1, NO_BACKSLASH_ESCAPES).
 
--- #region framework: company, location, user, rights, lookups
+-- Company, locations, users, rights and lookups.
 CREATE SEQUENCE TranSeq START WITH 1001 INCREMENT BY 1;
 
 CREATE TABLE CompanyMast (
@@ -55,7 +55,8 @@ CREATE TABLE ConfigMast (
     S VARCHAR(100)
 );
 
--- Account heads (HasSubAc = 1) and the member accounts under them (AcParentId = the head).
+-- Account heads (HasSubAc = 1) and the member accounts under them (AcParentId = the head, PartyMastId = the customer);
+-- SecId to IgnorePayD: what the Yashaswini, PMSBY and share member forms keep of a member.
 CREATE TABLE AcMast (
     AcMastId BIGINT PRIMARY KEY,
     Name VARCHAR(100),
@@ -73,6 +74,11 @@ CREATE TABLE AcMast (
     IsDisabled INT NOT NULL DEFAULT 0,
     Mid VARCHAR(20), UserId VARCHAR(20), VerifiedBy VARCHAR(20), ApprovedBy VARCHAR(20), LocId VARCHAR(20), PhId VARCHAR(20),
     EDt DATETIME, T INT NOT NULL DEFAULT 0,
+    SecId VARCHAR(20), EccNo VARCHAR(30), OpBal DECIMAL(14,2) NOT NULL DEFAULT 0,
+    DiviBal DECIMAL(14,2) NOT NULL DEFAULT 0, OpProduct DECIMAL(14,2) NOT NULL DEFAULT 0,
+    DpAcParentId BIGINT NULL, DpAcMastId BIGINT NULL, ReferCustId BIGINT NULL, DGHFlag INT NOT NULL DEFAULT 0,
+    GroupId VARCHAR(20), BmrNo VARCHAR(30), BmrDt DATE, OccupationId VARCHAR(20),
+    InstAmt DECIMAL(14,2) NOT NULL DEFAULT 0, HomeLocId VARCHAR(20), IgnorePayD INT NOT NULL DEFAULT 0,
     KEY (AcParentId)
 );
 
@@ -162,9 +168,8 @@ INSERT INTO AcMast (AcMastId, Name, AcParentId, Pfix, VcNo, AcNo, OpDt, LocId) V
     (11, 'RAMESH K', 1, 'A', '1', 'A1', '2026-04-10', 'HO'),
     (12, 'SUMA R', 1, 'A', '2', 'A2', '2026-04-11', 'HO'),
     (13, 'GOPAL N', 2, 'B', '1', 'B1', '2026-04-12', 'BR1');
--- #endregion
 
--- #region issue 2: NCS crop master (menu id M201)
+-- NCS crops and their units (menu id M201).
 CREATE TABLE NcsUnit (
     NcsUnitID VARCHAR(20) PRIMARY KEY,
     Name VARCHAR(50) NOT NULL
@@ -182,9 +187,8 @@ CREATE TABLE NcsCrop (
 
 INSERT INTO NcsUnit VALUES ('QTL', 'Quintal'), ('KG', 'Kilogram'), ('TON', 'Tonne'), ('ACRE', 'Acre');
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M201', 1, 1);
--- #endregion
 
--- #region issue 3: SHG masters (menu ids M301-M306)
+-- SHG masters (menu ids M301-M306).
 -- An SHG district is a PlaceMast district (DistrictId) with its two-digit code.
 CREATE TABLE ShgDistrict (
     ShgDistrictId BIGINT PRIMARY KEY,
@@ -235,9 +239,8 @@ CREATE TABLE PartyHead (
 
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES
     ('ADMIN', 'M301', 1, 1), ('ADMIN', 'M302', 1, 1), ('ADMIN', 'M303', 1, 1), ('ADMIN', 'M304', 1, 1), ('ADMIN', 'M305', 1, 1), ('ADMIN', 'M306', 1, 1);
--- #endregion
 
--- #region issue 4: share lists (menu ids M401-M404)
+-- Meetings, NCS entries and rates, general-body attendance (menu ids M401-M404).
 CREATE TABLE MeetingMast (
     MeetingMastId BIGINT PRIMARY KEY,
     Dt DATE NOT NULL,
@@ -281,9 +284,8 @@ CREATE TABLE GBAtndDet (
 );
 
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M401', 1, 0), ('ADMIN', 'M402', 1, 0), ('ADMIN', 'M403', 1, 0), ('ADMIN', 'M404', 1, 0);
--- #endregion
 
--- #region issue 5: customers (menu ids M501-M502)
+-- Customers (menu ids M501-M502).
 -- The number settings of each location: PartyNo = Pfix + VcNo padded with zeros to NoLen + Sfix.
 CREATE TABLE PartyNoMast (
     LocId VARCHAR(20) PRIMARY KEY,
@@ -369,9 +371,7 @@ INSERT INTO PlaceMast VALUES
     ('PO01', 'HULLAHALLI', 'POST', 'T01'), ('PO02', 'KOPPA', 'POST', 'T02'),
     ('PIN01', '571314', 'PIN', 'T01'), ('PIN02', '571425', 'PIN', 'T02');
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M501', 1, 1), ('ADMIN', 'M502', 1, 1);
--- #endregion
 
--- #region issue 6: photos and signatures
 -- The customers' photos (ImageCode 'P') and signatures ('S').
 CREATE TABLE PhotoMast (
     PartyMastId BIGINT NOT NULL,
@@ -391,13 +391,8 @@ CREATE TABLE DocStore (
 );
 
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN','M601',1,1), ('ADMIN','M602',1,1);
--- #endregion
 
--- #region issue 7: Yashaswini insurance (menu ids M701-M702)
--- A Yashaswini member is an account (AcMast) under an "#YI" head, for a customer (PartyMastId).
-ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF NOT EXISTS EccNo VARCHAR(30),
-    ADD COLUMN IF NOT EXISTS OpBal DECIMAL(14,2) NOT NULL DEFAULT 0;
-
+-- Yashaswini insurance (menu ids M701-M702): a member is an account under an "#YI" head.
 -- The insurance periods of a member: its own (FactAcMastId NULL) and its renewals (FactAcMastId = the member).
 CREATE TABLE YashMast (
     YashMastID BIGINT PRIMARY KEY,
@@ -437,18 +432,8 @@ CREATE TABLE AcRemark (
 
 INSERT INTO AcMast (AcMastId, Name, AcActID, HasSubAc) VALUES (71, 'YASHASWINI INSURANCE', '#YI', 1);
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M701', 1, 1), ('ADMIN', 'M702', 1, 1);
--- #endregion
 
--- #region issue 8: PMSBY insurance (menu id M801)
--- A member account (AcMast under a head, for a customer PartyMastId) as the share and PMSBY member forms keep it
--- (these columns serve issue 9 too): section, opening balances, dividend-deposit account, referred-by customer, ECC number;
--- the PMSBY member's DGH flag.
-ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS SecId VARCHAR(20), ADD COLUMN IF NOT EXISTS OpBal DECIMAL(14,2) NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS DiviBal DECIMAL(14,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS OpProduct DECIMAL(14,2) NOT NULL DEFAULT 0,
-    ADD COLUMN IF NOT EXISTS DpAcParentId BIGINT NULL, ADD COLUMN IF NOT EXISTS DpAcMastId BIGINT NULL,
-    ADD COLUMN IF NOT EXISTS ReferCustId BIGINT NULL, ADD COLUMN IF NOT EXISTS EccNo VARCHAR(30),
-    ADD COLUMN IF NOT EXISTS DGHFlag INT NOT NULL DEFAULT 0;
-
+-- PMSBY insurance (menu id M801).
 -- The member-number settings of an account type (AcActID): fixed Pfix and Sfix, VcNo given by the next number (IsAutoNo = 1).
 -- A type with no row takes the three parts as typed.
 CREATE TABLE AcNoConfig (
@@ -479,14 +464,6 @@ INSERT INTO AcMast (AcMastId, Name, AcActID, AcSuperID, HasSubAc) VALUES
     (802, 'SAVINGS DEPOSIT', '#SB', '#ACMASDEPOSIT', 1);
 INSERT INTO AcNoConfig VALUES ('#GI', 'PM', '', 1);
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M801', 1, 1);
--- #endregion
 
--- #region issue 9: share membership register (menu id M901)
--- The share member's own columns (the common ones are in issue 8's region).
-ALTER TABLE AcMast ADD COLUMN IF NOT EXISTS GroupId VARCHAR(20), ADD COLUMN IF NOT EXISTS BmrNo VARCHAR(30),
-    ADD COLUMN IF NOT EXISTS BmrDt DATE, ADD COLUMN IF NOT EXISTS OccupationId VARCHAR(20),
-    ADD COLUMN IF NOT EXISTS InstAmt DECIMAL(14,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS HomeLocId VARCHAR(20),
-    ADD COLUMN IF NOT EXISTS IgnorePayD INT NOT NULL DEFAULT 0;
-
+-- Share membership register (menu id M901).
 INSERT INTO UserRight (UserId, Mid, AllowView, AllowViewAdv) VALUES ('ADMIN', 'M901', 1, 1);
--- #endregion
