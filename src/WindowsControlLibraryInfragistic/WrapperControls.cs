@@ -1,6 +1,5 @@
 // The project's own thin wrappers around the (stand-in) Infragistics controls. Behaviour lives in the
 // base classes; the wrappers add only their own settings.
-using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.CalcEngine;
@@ -36,7 +35,7 @@ namespace WindowsControlLibraryInfragistic
         public bool columnSelection { get; set; }
     }
 
-    /// <summary>Yes/No list: Id 1 = "Yes", 0 = "No"; Value also accepts true/false and Y/N/Yes/No.</summary>
+    /// <summary>Yes/No list: Id 1 = "Yes", 0 = "No".</summary>
     public class UCYesNo : UCComboBox
     {
         public UCYesNo()
@@ -49,27 +48,6 @@ namespace WindowsControlLibraryInfragistic
             ValueMember = "Id";
             DisplayMember = "Name";
             DataSource = table;
-        }
-
-        protected override object normalizeValue(object value)
-        {
-            if (value is bool)
-            {
-                return (bool)value ? 1 : 0;
-            }
-            switch (Convert.ToString(value).Trim().ToUpperInvariant())
-            {
-                case "Y":
-                case "YES":
-                case "TRUE":
-                    return 1;
-                case "N":
-                case "NO":
-                case "FALSE":
-                    return 0;
-                default:
-                    return value;
-            }
         }
     }
 

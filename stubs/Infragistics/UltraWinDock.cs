@@ -46,11 +46,6 @@ namespace Infragistics.Win.UltraWinDock
             ControlPanes = new ControlPanesCollection(this);
         }
 
-        public UltraDockManager(IContainer container) : this()
-        {
-            container?.Add(this);
-        }
-
         public Control HostControl { get; set; }
         public DockAreasCollection DockAreas { get; private set; }
 
@@ -129,8 +124,6 @@ namespace Infragistics.Win.UltraWinDock
 
         internal ControlPanesCollection(UltraDockManager manager) => this.manager = manager;
 
-        public int Count => all().Count;
-
         public DockableControlPane this[int index] => all()[index];
 
         private List<DockableControlPane> all()
@@ -201,8 +194,6 @@ namespace Infragistics.Win.UltraWinDock
     public class DockableControlPane : DockablePaneBase
     {
         private bool pinned = true;
-
-        public DockableControlPane() { }
 
         public DockableControlPane(Guid id, Guid floatingParentId, int floatingIndex, Guid dockedParentId, int dockedIndex) { }
 

@@ -74,10 +74,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout Layout { get; private set; }
     }
 
-    public class BeforeRowInsertEventArgs : CancelEventArgs
-    {
-        public UltraGridBand Band { get; set; }
-    }
+    public class BeforeRowInsertEventArgs : CancelEventArgs { }
 
     public delegate void RowEventHandler(object sender, RowEventArgs e);
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -350,8 +347,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class FilterConditionsCollection
     {
-        public int Count => 0;
-
         public void Clear() { }
     }
 
@@ -370,8 +365,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn this[string key] => findKey(items, c => c.Key, key, true);
 
         public int IndexOf(UltraGridColumn column) => items.IndexOf(column);
-
-        public bool Exists(string key) => find(key, false) != null;
 
         /// <summary>Designer columns: kept as templates whose settings apply when a table with their key is bound.</summary>
         public void AddRange(object[] columns)
@@ -412,12 +405,11 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>A column; Hidden, Width, Header.Caption/VisiblePosition, Format and CellAppearance act on the grid column.</summary>
+    /// <summary>A column; Hidden, Width, Header.Caption/VisiblePosition and CellAppearance act on the grid column.</summary>
     public class UltraGridColumn : SubObjectBase
     {
         private bool hidden;
         private int width;
-        private string format;
         private Appearance cellAppearance;
         internal UltraGridBand band;
         internal DataGridViewColumn gridColumn;
@@ -446,12 +438,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return gridColumn != null ? gridColumn.Width : width; }
             set { width = value; apply(); }
-        }
-
-        public string Format
-        {
-            get { return format; }
-            set { format = value; apply(); }
         }
 
         public Appearance CellAppearance
@@ -489,7 +475,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             gridColumn.HeaderText = Header.Caption;
             DataGridViewCellStyle style = gridColumn.DefaultCellStyle;
-            style.Format = format ?? (DataType == typeof(DateTime) ? "dd/MM/yyyy" : style.Format);
+            style.Format = DataType == typeof(DateTime) ? "dd/MM/yyyy" : style.Format;
             if (cellAppearance != null)
             {
                 if (cellAppearance.hasTextHAlign)
@@ -553,8 +539,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>No filter row is shown, so there is none.</summary>
         public UltraGridRow FilterRow => null;
-
-        public UltraGridRow this[int index] => grid.wrap(dataRows(false)[index]);
 
         public UltraGridRow GetRowAtVisibleIndex(int index)
         {
@@ -678,8 +662,6 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly UltraGridRow row;
 
         internal CellsCollection(UltraGridRow row) => this.row = row;
-
-        public int Count => row.Band.Columns.Count;
 
         public UltraGridCell this[int index] => new UltraGridCell(row, row.Band.Columns[index]);
 
@@ -1247,9 +1229,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>Lets a derived list accept other spellings of its keys.</summary>
-        protected virtual object normalizeValue(object value) => value;
-
         private void fill()
         {
             object keep = Value ?? pendingValue;
@@ -1281,7 +1260,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void select(object value)
         {
-            value = normalizeValue(value);
             int index = -1;
             if (value != null && !(value is DBNull))
             {

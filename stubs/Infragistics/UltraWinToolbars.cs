@@ -104,14 +104,6 @@ namespace Infragistics.Win.UltraWinToolbars
             items.Add(tool);
             manager.toolAdded(tool);
         }
-
-        public void AddRange(ToolBase[] range)
-        {
-            foreach (ToolBase tool in range)
-            {
-                Add(tool);
-            }
-        }
     }
 
     #endregion

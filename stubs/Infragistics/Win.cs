@@ -10,10 +10,7 @@ using System.Windows.Forms;
 namespace Infragistics.Shared
 {
     /// <summary>Base of the suite's non-control objects (appearances, bands, columns, tabs, tools).</summary>
-    public abstract class SubObjectBase
-    {
-        public object Tag { get; set; }
-    }
+    public abstract class SubObjectBase { }
 
     /// <summary>Base of the suite's collections: count, index and enumeration over a list.</summary>
     public abstract class SubObjectsCollectionBase<T> : IEnumerable<T> where T : class
@@ -193,11 +190,6 @@ namespace Infragistics.Win.CalcEngine
     public class UltraCalcManager : Component, ISupportInitialize, IUltraCalcManager
     {
         public UltraCalcManager() { }
-
-        public UltraCalcManager(IContainer container) : this()
-        {
-            container?.Add(this);
-        }
 
         public Control ContainingControl { get; set; }
 
