@@ -11,11 +11,6 @@ namespace ShareUI.Tests
 	/// <summary>The NCS crop master from the main window: entry, list, navigation and the ErrorData flow.</summary>
 	public class NcsCropTests
 	{
-		private static string uniqueName(string prefix)
-		{
-			return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		private static NcsCropDetail openCropMaster(MainForm main)
 		{
 			return Ui.openMenu<NcsCropDetail>(main, "NCS Crop Master");
@@ -44,7 +39,7 @@ namespace ShareUI.Tests
 			DataSet units = (DataSet)Ui.field<UCComboBox>(form, "cmbUnitName").DataSource;
 			Assert.Contains(units.Tables[0].Rows.Cast<DataRow>(), r => r["NcsUnitID"].ToString() == "QTL");
 
-			string name = uniqueName("PADDY");
+			string name = Ui.uniqueName("PADDY");
 			enterCrop(form, name, "QTL", 7);
 			Ui.clickTool(form, "Save");
 
@@ -88,7 +83,7 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			NcsCropDetail form = openCropMaster(main);
-			string name = uniqueName("RAGI");
+			string name = Ui.uniqueName("RAGI");
 			string id = saveNewCrop(form, name);
 			Ui.clickTool(form, "Add");
 
@@ -119,10 +114,10 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			NcsCropDetail form = openCropMaster(main);
-			string first = saveNewCrop(form, uniqueName("JOWAR"));
-			string second = saveNewCrop(form, uniqueName("MAIZE"));
+			string first = saveNewCrop(form, Ui.uniqueName("JOWAR"));
+			string second = saveNewCrop(form, Ui.uniqueName("MAIZE"));
 
-			string changed = uniqueName("MAIZE");
+			string changed = Ui.uniqueName("MAIZE");
 			Ui.clickTool(form, "Modify");
 			Ui.field<UCTextEditor>(form, "txtName").Text = changed;
 			Ui.clickTool(form, "Save");
@@ -144,13 +139,13 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			NcsCropDetail form = openCropMaster(main);
-			string id = saveNewCrop(form, uniqueName("COTTON"));
+			string id = saveNewCrop(form, Ui.uniqueName("COTTON"));
 			using (Dialogs dialogs = new Dialogs())
 			{
 				Ui.clickTool(form, "Delete");
 				Assert.Equal(new[] { "Cannot Delete" }, dialogs.texts);
 			}
-			Assert.Equal(1L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE NcsCropId = @id", "@id", id)));
+			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM NcsCrop WHERE NcsCropId = @id", "@id", id));
 			main.Close();
 		}
 
@@ -159,7 +154,7 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			NcsCropDetail form = openCropMaster(main);
-			string name = uniqueName("GRAM");
+			string name = Ui.uniqueName("GRAM");
 			saveNewCrop(form, name);
 
 			Ui.clickTool(form, "Add");
@@ -169,7 +164,7 @@ namespace ShareUI.Tests
 				Ui.clickTool(form, "Save");
 				Assert.IsType<WinUI.ErrorList>(dialogs.forms.Single());
 			}
-			Assert.Equal(2L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 0", "@name", name)));
+			Assert.Equal(2L, Ui.count("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 0", "@name", name));
 
 			Ui.clickTool(form, "Add");
 			enterCrop(form, name, "KG", 1);
@@ -178,7 +173,7 @@ namespace ShareUI.Tests
 				Ui.clickTool(form, "Save");
 				Assert.Equal("Record has transferred for Approval", dialogs.texts[1]);
 			}
-			Assert.Equal(1L, Convert.ToInt64(DataAccess.getScalar("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 1", "@name", name)));
+			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM NcsCrop WHERE Name = @name AND T = 1", "@name", name));
 			Assert.Null(form.displayID);
 			main.Close();
 		}

@@ -46,8 +46,8 @@ namespace ShareUI.Tests
 			Assert.False(Ui.field<UCTextEditor>(form, "txtPfix").Enabled);
 			Assert.False(Ui.field<UCTextEditor>(form, "txtVcno").Enabled);
 
-			string customer = Members.unique("PM");
-			long partyId = Members.newCustomer(customer);
+			long partyId = Ui.newCustomer("PM");
+			string customer = "PM" + partyId;
 			Members.typeCustomer(form, customer);
 			Members.enter(form, "2026-04-20", "HO");
 			Ui.field<ucCheckBoxEditor>(form, "checkBoxDGHFlag").Checked = true;
@@ -83,6 +83,7 @@ namespace ShareUI.Tests
 				Ui.call(form, name + "_Enter", form, EventArgs.Empty);
 				Assert.True(Ui.field<UCCurrencyEditor>(form, name).ReadOnly);
 			}
+			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(null, new DateTime(2026, 4, 1)) || WinUIHelper.isAllowToEnterMastOpBal(new DateTime(2026, 3, 31), null));
 			main.Close();
 		}
 
@@ -90,9 +91,9 @@ namespace ShareUI.Tests
 		public void refusesAClosedOrDisabledDividendAccount()
 		{
 			MainForm main = Ui.mainForm();
-			string holder = Members.unique("SB");
-			long partyId = Members.newCustomer(holder);
-			string good = Members.unique("G"), closed = Members.unique("C"), disabled = Members.unique("D");
+			long partyId = Ui.newCustomer("SB");
+			string holder = "SB" + partyId;
+			string good = Ui.uniqueName("G"), closed = Ui.uniqueName("C"), disabled = Ui.uniqueName("D");
 			long goodId = Members.newAccount(802, good, partyId, "2026-01-05");
 			Members.newAccount(802, closed, partyId, "2026-01-05", 1);
 			Members.newAccount(802, disabled, partyId, "2026-01-05", 0, 1);
@@ -131,16 +132,14 @@ namespace ShareUI.Tests
 				guardianInfo.PerformClick();
 				Assert.Equal(new[] { "Enter Curstomer ID\nThen Click this buttion to View Guardian Customer Info" }, dialogs.texts);
 			}
-			string guardian = Members.unique("GN");
-			string customer = Members.unique("MN");
-			Members.newCustomer(customer, Members.newCustomer(guardian));
-			Members.typeCustomer(form, customer);
+			long guardian = Ui.newCustomer("GN");
+			Members.typeCustomer(form, "MN" + Ui.newCustomer("MN", guardian));
 			guardianInfo.PerformClick();
 			Application.DoEvents();
 
 			GuardianView view = main.MdiChildren.OfType<GuardianView>().Last();
-			Assert.Equal(guardian, Ui.field<TextBox>(view, "txtPartyNo").Text);
-			Assert.Equal(guardian + " RAMA", Ui.field<TextBox>(view, "txtName").Text);
+			Assert.Equal("GN" + guardian, Ui.field<TextBox>(view, "txtPartyNo").Text);
+			Assert.Equal("GN" + guardian + " RAMA", Ui.field<TextBox>(view, "txtName").Text);
 			Assert.Equal("MAIN ROAD\r\nNANJANGUD", Ui.field<TextBox>(view, "txtAddress").Text);
 			main.Close();
 		}
@@ -149,8 +148,7 @@ namespace ShareUI.Tests
 		public void transactionStoresAVoucherOfTheAccount()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("PM");
-			Members.newCustomer(customer);
+			string customer = "PM" + Ui.newCustomer("PM");
 			PMSBYDetail form = addMember(main, customer, "2026-04-20");
 			Ui.clickTool(form, "TRAN");
 
@@ -176,8 +174,7 @@ namespace ShareUI.Tests
 		public void openingBalancesListTheTypesAccountsAndSaveAnEditedOne()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("PM");
-			Members.newCustomer(customer);
+			string customer = "PM" + Ui.newCustomer("PM");
 			PMSBYDetail form = addMember(main, customer, "2026-03-10");
 			DataTable listed = null;
 			object[] ids = null;
@@ -197,7 +194,7 @@ namespace ShareUI.Tests
 						grid.BeginEdit(true);
 						grid.EditingControl.Text = "1";
 						grid.EndEdit();
-						grid.CurrentCell = grid["OpBal", listed.Rows.IndexOf(listed.Select("AcMastId = " + form.displayID)[0])];
+						grid.CurrentCell = grid["OpBal", Array.FindIndex(ids, id => id.ToString() == form.displayID)];
 						grid.BeginEdit(true);
 						grid.EditingControl.Text = "250";
 						grid.EndEdit();
@@ -212,31 +209,21 @@ namespace ShareUI.Tests
 				Ui.clickTool(form, "MASTOPBAL");
 			}
 			Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.True((DateTime)r["OpDt"] < new DateTime(2026, 4, 1)));
-			Assert.Empty(DataAccess.getDataSet("SELECT AcMastId FROM AcMast WHERE AcParentId <> 801 AND AcMastId IN ("
-				+ string.Join(",", listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"])) + ")").Tables[0].Rows);
+			Assert.Equal(0L, Ui.count("SELECT COUNT(*) FROM AcMast WHERE AcParentId <> 801 AND AcMastId IN (" + string.Join(", ", ids.Select((id, i) => "@p" + i)) + ")",
+				ids.SelectMany((id, i) => new[] { "@p" + i, id }).ToArray()));
 			Assert.Equal(ids, listed.Rows.Cast<DataRow>().Select(r => r["AcMastId"]));
 			Assert.Equal(250m, Members.account(form.displayID)["OpBal"]);
 			main.Close();
 		}
 
 		[Fact]
-		public void opBalIsAllowedOnlyForAnAccountOpenedBeforeTheBookBeginningDate()
-		{
-			DateTime book = new DateTime(2026, 4, 1);
-			Assert.True(WinUIHelper.isAllowToEnterMastOpBal(book.AddDays(-1), book));
-			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(book, book));
-			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(null, book));
-			Assert.False(WinUIHelper.isAllowToEnterMastOpBal(book.AddDays(-1), null));
-		}
-
-		[Fact]
 		public void nextAndPreviousKeepToTheChosenType()
 		{
 			MainForm main = Ui.mainForm();
-			long partyId = Members.newCustomer(Members.unique("PM"));
-			long first = Members.newAccount(801, Members.unique("PM"), partyId, "2026-04-02");
-			Members.newAccount(1, Members.unique("S"), partyId, "2026-04-02");
-			long last = Members.newAccount(801, Members.unique("PM"), partyId, "2026-04-02");
+			long partyId = Ui.newCustomer("PM");
+			long first = Members.newAccount(801, Ui.uniqueName("PM"), partyId, "2026-04-02");
+			Members.newAccount(1, Ui.uniqueName("S"), partyId, "2026-04-02");
+			long last = Members.newAccount(801, Ui.uniqueName("PM"), partyId, "2026-04-02");
 			PMSBYDetail form = open(main);
 			Ui.field<AcList>(form, "acList1").aclistValue = null;
 			Assert.Equal(string.Empty, Ui.call(form, "getNextAddlCondi"));

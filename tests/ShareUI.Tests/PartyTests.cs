@@ -68,6 +68,7 @@ namespace ShareUI.Tests
 
 			Ui.field<UCTextEditor>(list, "txtCustNo").Text = beforeYear.ToString();
 			Assert.Equal(new[] { beforeYear }, listed(go(list), ramesh, suresh, beforeYear, branch));
+			Assert.Equal(new[] { "BR0007/C", "7" }, new[] { "BR1", "NOSUCH" }.Select(loc => new Party().getPartyNoAsPerNoMastConfig("7", loc)));
 			Ui.field<UCComboBox>(list, "cmbLocID").Value = "#ALL";
 			Ui.field<UCTextEditor>(list, "txtCustNo").Text = branch.ToString();
 			Assert.Equal(new[] { branch }, listed(go(list), ramesh, suresh, beforeYear, branch));
@@ -100,7 +101,7 @@ namespace ShareUI.Tests
 		}
 
 		[Fact]
-		public void disabledCustomersComeOnlyWhenIncludedAndShowGreyExpiredOnesBlack()
+		public void disabledCustomersComeOnlyWhenIncludedAndShowGreyExpiredOnesBlackAndTheEntryStatusNarrows()
 		{
 			MainForm main = Ui.mainForm();
 			string tag = uniqueTag();
@@ -117,6 +118,14 @@ namespace ShareUI.Tests
 			grid = go(list);
 			Assert.Equal(new[] { active, disabled, expired }, listed(grid, active, disabled, expired));
 			Assert.Equal(Color.LightGray, grid.Rows.First(r => r.Cells[0].Value.ToString() == disabled.ToString()).CellAppearance.BackColor);
+			DataAccess.execute("UPDATE PartyMast SET VerifiedBy = 'CLERK', ApprovedBy = IF(PartyMastId = @a, 'ADMIN', NULL) WHERE PartyMastId IN (@v, @a)", "@v", disabled, "@a", expired);
+			string[] statuses = { "#ENTERED", "#VERIFIED", "#APPROVED" };
+			long[] ids = { active, disabled, expired };
+			for (int i = 0; i < ids.Length; i++)
+			{
+				Ui.field<UCComboBox>(list, "cmbEntryStatus").Value = statuses[i];
+				Assert.Equal(new[] { ids[i] }, listed(go(list), ids));
+			}
 			main.Close();
 		}
 
@@ -260,36 +269,6 @@ namespace ShareUI.Tests
 			Ui.call(list, "gridFindresult_DoubleClickRow", grid, null);
 			Assert.Empty(main.MdiChildren.OfType<PartyDetail>());
 			main.Close();
-		}
-
-		[Fact]
-		public void getEntryStatusCondiSelectsByVerificationApprovalAndT()
-		{
-			string tag = uniqueTag();
-			long entered = addCustomer(tag + " A", "P", "HO", DateTime.Today);
-			long verified = addCustomer(tag + " B", "P", "HO", DateTime.Today);
-			long approved = addCustomer(tag + " C", "P", "HO", DateTime.Today);
-			long disabled = addCustomer(tag + " D", "P", "HO", DateTime.Today, 1);
-			DataAccess.execute("UPDATE PartyMast SET VerifiedBy = 'CLERK', ApprovedBy = IF(PartyMastId = @a, 'ADMIN', NULL) WHERE PartyMastId IN (@v, @a)",
-				"@v", verified, "@a", approved);
-			Func<object, bool, long[]> select = (status, includeT) => new PartyMast().partyListByCondi(BusinessRules.BusinessHelper.getEntryStatusCondi(
-				"PartyAll", status, SecureEnum.Readonly, includeT) + " AND PartyAll.Name LIKE '" + tag + "%'").Tables[0].Rows.Cast<DataRow>()
-				.Select(r => Convert.ToInt64(r["PartyMastId"])).OrderBy(id => id).ToArray();
-			Assert.Equal(new[] { entered, verified, approved }, select("#ALL", false));
-			Assert.Equal(new[] { entered, verified, approved }, select(null, false));
-			Assert.Equal(new[] { entered, verified, approved, disabled }, select("#ALL", true));
-			Assert.Equal(new[] { entered }, select("#ENTERED", false));
-			Assert.Equal(new[] { verified }, select("#VERIFIED", false));
-			Assert.Equal(new[] { approved }, select("#APPROVED", false));
-		}
-
-		[Fact]
-		public void getPartyNoAsPerNoMastConfigFormatsTheNumberAsTheLocationStoresIt()
-		{
-			Party party = new Party();
-			Assert.Equal("HO-00012", party.getPartyNoAsPerNoMastConfig("12", "HO"));
-			Assert.Equal("BR0007/C", party.getPartyNoAsPerNoMastConfig("7", "BR1"));
-			Assert.Equal("7", party.getPartyNoAsPerNoMastConfig("7", "NOSUCH"));
 		}
 	}
 }

@@ -18,13 +18,6 @@ namespace ShareUI.Tests
 	{
 		private readonly PhotoMast photoMast = new PhotoMast();
 
-		private static string newCustomer()
-		{
-			long id = BusinessHelper.getTranNumber();
-			DataAccess.execute("INSERT INTO PartyMast (PartyMastId, PartyNo, Name) VALUES (@id, @no, @name)", "@id", id, "@no", "PH" + id, "@name", "PHOTO " + id);
-			return id.ToString();
-		}
-
 		/// <summary>A page of that size in a new temp folder, saved as JPEG under the given name.</summary>
 		private static string page(int width, int height, string folder = null, string name = "page")
 		{
@@ -51,7 +44,7 @@ namespace ShareUI.Tests
 		private static PartyDetail savedCustomer(MainForm main)
 		{
 			PartyDetail detail = Ui.openMenu<PartyDetail>(main, "Customer");
-			Ui.field<UCTextEditor>(detail, "txtName").Text = "PHOTO " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+			Ui.field<UCTextEditor>(detail, "txtName").Text = Ui.uniqueName("PHOTO ");
 			Ui.clickTool(detail, "Save");
 			UCTabControl tabs = Ui.field<UCTabControl>(detail, "ucTabControl1");
 			tabs.SelectedTab = tabs.Tabs["PHOTO"];
@@ -108,7 +101,7 @@ namespace ShareUI.Tests
 		[Fact]
 		public void uploadPhotosStoresTheFolderFilesAskingBeforeOverwriting()
 		{
-			string fresh = newCustomer(), stored = newCustomer();
+			string fresh = Ui.newCustomer("PH").ToString(), stored = Ui.newCustomer("PH").ToString();
 			photoMast.insertImage(null, stored, page(40, 30), "P", "ADMIN");
 			string folder = Path.GetDirectoryName(page(60, 80, null, fresh));
 			page(90, 30, folder, fresh + "_S");
@@ -131,7 +124,7 @@ namespace ShareUI.Tests
 		[Fact]
 		public void downloadPhotosWritesPhotoAndSignOfCustomersWithImages()
 		{
-			string id = newCustomer();
+			string id = Ui.newCustomer("PH").ToString();
 			photoMast.insertImage(null, id, page(40, 30), "P", "ADMIN");
 			string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
 			MainForm main = Ui.mainForm();
@@ -147,7 +140,7 @@ namespace ShareUI.Tests
 		[Fact]
 		public void fillPhotoAndSignFlagsStoredImagesAndFillsPlaceholdersOnRequest()
 		{
-			string stored = newCustomer(), none = newCustomer();
+			string stored = Ui.newCustomer("PH").ToString(), none = Ui.newCustomer("PH").ToString();
 			photoMast.insertImage(null, stored, page(40, 30), "P", "ADMIN");
 			string sql = "SELECT PartyMastId FROM PartyMast WHERE PartyMastId IN (@a, @b) ORDER BY PartyMastId";
 			DataSet ds = DataAccess.getDataSet(sql, "@a", stored, "@b", none);

@@ -14,20 +14,6 @@ namespace ShareUI.Tests
 	/// <summary>Test data and the typing of the member forms (ShareDetail, PMSBYDetail).</summary>
 	internal static class Members
 	{
-		public static string unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
-		/// <summary>A new customer; returns its PartyMastId. Its number is the name.</summary>
-		public static long newCustomer(string name, object guardianId = null)
-		{
-			long id = BusinessHelper.getTranNumber();
-			DataAccess.execute("INSERT INTO PartyMast (PartyMastId, PartyNo, Name, PName, Add1, Taluk, GnPartyMastId) VALUES (@id, @no, @no, 'RAMA', "
-				+ "'MAIN ROAD', 'NANJANGUD', @gn)", "@id", id, "@no", name, "@gn", guardianId);
-			return id;
-		}
-
 		/// <summary>A new account under a head; returns its AcMastId.</summary>
 		public static long newAccount(long head, string acNo, long partyId, string opDt, int isClosed = 0, int isDisabled = 0)
 		{
@@ -95,9 +81,9 @@ namespace ShareUI.Tests
 		public void addsAShareMemberAndShowsItWithTheCustomer()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("SH");
-			long partyId = Members.newCustomer(customer);
-			string memberNo = Members.unique("");
+			long partyId = Ui.newCustomer("SH");
+			string customer = "SH" + partyId;
+			string memberNo = Ui.uniqueName("");
 			ShareDetail form = addMember(main, customer, memberNo);
 
 			DataRow stored = Members.account(form.displayID);
@@ -121,9 +107,7 @@ namespace ShareUI.Tests
 		public void modifiesTheBmrNumber()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("SH");
-			Members.newCustomer(customer);
-			ShareDetail form = addMember(main, customer, Members.unique(""));
+			ShareDetail form = addMember(main, "SH" + Ui.newCustomer("SH"), Ui.uniqueName(""));
 			Ui.clickTool(form, "Modify");
 			Ui.field<UCTextEditor>(form, "txtBmrNo").Text = "BMR-17";
 			Ui.field<UCDateTimeEditor>(form, "dtBmrDate").Value = new DateTime(2026, 5, 2);
@@ -140,10 +124,9 @@ namespace ShareUI.Tests
 		public void newAndModifyOpenTheCustomerForm()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("SH");
-			long partyId = Members.newCustomer(customer);
+			long partyId = Ui.newCustomer("SH");
 			ShareDetail form = Ui.openMenu<ShareDetail>(main, "Share Member");
-			Members.typeCustomer(form, customer);
+			Members.typeCustomer(form, "SH" + partyId);
 			using (new Dialogs())
 			{
 				Ui.field<Button>(form, "buttonModifyParty").PerformClick();
@@ -174,9 +157,8 @@ namespace ShareUI.Tests
 		public void aUsedNumberIsRefusedAndASecondMembershipIsAsked()
 		{
 			MainForm main = Ui.mainForm();
-			string customer = Members.unique("SH");
-			Members.newCustomer(customer);
-			string memberNo = Members.unique("");
+			string customer = "SH" + Ui.newCustomer("SH");
+			string memberNo = Ui.uniqueName("");
 			addMember(main, customer, memberNo);
 
 			ShareDetail form;

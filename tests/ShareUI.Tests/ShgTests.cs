@@ -11,21 +11,11 @@ namespace ShareUI.Tests
 	/// <summary>The SHG masters from the main window: district and centre entry, their lists, the ErrorData flow and the other SHG lists.</summary>
 	public class ShgTests
 	{
-		private static string uniqueName(string prefix)
-		{
-			return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		/// <summary>A two-digit code no district has yet.</summary>
 		private static string freeCode()
 		{
 			DataTable used = DataAccess.getDataSet("SELECT DistrictCode FROM ShgDistrict").Tables[0];
 			return Enumerable.Range(0, 100).Select(i => i.ToString("00")).First(c => !used.Rows.Cast<DataRow>().Any(r => r[0].ToString() == c));
-		}
-
-		private static long count(string sql, params object[] nameValues)
-		{
-			return Convert.ToInt64(DataAccess.getScalar(sql, nameValues));
 		}
 
 		private static void enterDistrict(SHGDistrictDetail form, string districtId, string code)
@@ -96,7 +86,7 @@ namespace ShareUI.Tests
 			SHGDistrictDetail form = Ui.openMenu<SHGDistrictDetail>(main, "SHG District");
 			UCTextEditor box = Ui.field<UCTextEditor>(form, "txtDistrictCode");
 			string badCodes = "SELECT COUNT(*) FROM ShgDistrict WHERE DistrictCode IN ('7', 'AB')";
-			long before = count(badCodes);
+			long before = Ui.count(badCodes);
 			using (Dialogs dialogs = new Dialogs())
 			{
 				box.Text = "12";
@@ -113,7 +103,7 @@ namespace ShareUI.Tests
 				Assert.Equal("Numbers only allowed", dialogs.texts.Last());
 				Assert.Equal(4, dialogs.texts.Count);
 				Assert.Same(box, form.ActiveControl);
-				Assert.Equal(before, count(badCodes));
+				Assert.Equal(before, Ui.count(badCodes));
 				main.Close();
 			}
 		}
@@ -147,7 +137,7 @@ namespace ShareUI.Tests
 				Ui.clickTool(form, "Delete");
 				Assert.Equal(new[] { "Cannot Delete" }, dialogs.texts);
 			}
-			Assert.Equal(1L, count("SELECT COUNT(*) FROM ShgDistrict WHERE ShgDistrictId = @id", "@id", id));
+			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM ShgDistrict WHERE ShgDistrictId = @id", "@id", id));
 			main.Close();
 		}
 
@@ -161,7 +151,7 @@ namespace ShareUI.Tests
 				Ui.clickTool(form, "Save");
 				Assert.Equal(new[] { "Center Name Should not be Blank" }, dialogs.texts);
 			}
-			string name = uniqueName("CENTRE");
+			string name = Ui.uniqueName("CENTRE");
 			string id = saveNewCentre(form, name);
 			Assert.Equal(id, form.displayID);
 			Assert.Equal(id, Ui.field<UCTextEditor>(form, "txtshgCentreId").Text);
@@ -169,7 +159,7 @@ namespace ShareUI.Tests
 
 			openRow(findAll(main, form), "Name", name);
 			Assert.Equal(id, form.displayID);
-			string changed = uniqueName("CENTRE");
+			string changed = Ui.uniqueName("CENTRE");
 			Ui.clickTool(form, "Modify");
 			Ui.field<UCTextEditor>(form, "txtCentreName").Text = changed;
 			Ui.clickTool(form, "Save");
@@ -198,7 +188,7 @@ namespace ShareUI.Tests
 				.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r[0])));
 
 			ShgCentreDetail centre = Ui.openMenu<ShgCentreDetail>(main, "SHG Centre");
-			string name = uniqueName("CENTRE");
+			string name = Ui.uniqueName("CENTRE");
 			saveNewCentre(centre, name);
 			Ui.clickTool(centre, "Add");
 			Ui.field<UCTextEditor>(centre, "txtCentreName").Text = name;
@@ -207,7 +197,7 @@ namespace ShareUI.Tests
 				Ui.clickTool(centre, "Save");
 				Assert.Equal("Record has transferred for Approval", dialogs.texts[1]);
 			}
-			Assert.Equal(1L, count("SELECT COUNT(*) FROM ShgCentre WHERE Name = @name AND T = 1", "@name", name));
+			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM ShgCentre WHERE Name = @name AND T = 1", "@name", name));
 			Assert.Null(centre.displayID);
 			main.Close();
 		}
@@ -216,7 +206,7 @@ namespace ShareUI.Tests
 		public void theOtherShgListsShowTheirRowsByTheirIdColumnAndOpenNothing()
 		{
 			long[] ids = Enumerable.Range(0, 6).Select(i => BusinessRules.BusinessHelper.getTranNumber()).ToArray();
-			string name = uniqueName("SHG");
+			string name = Ui.uniqueName("SHG");
 			DataAccess.execute("INSERT INTO ShgDistrict (ShgDistrictId, DistrictId, DistrictCode) VALUES (@id, 'D02', '99')", "@id", ids[4]);
 			DataAccess.execute("INSERT INTO ShgTaluk (ShgTalukId, Name, ShgDistrictId) VALUES (@id, @name, @d)", "@id", ids[0], "@name", name, "@d", ids[4]);
 			DataAccess.execute("INSERT INTO ShgCircle (ShgCircleId, Name) VALUES (@id, @name)", "@id", ids[1], "@name", name);

@@ -4,14 +4,15 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using BusinessRules;
 using Common;
 
 namespace ShareUI.Tests
 {
 	/// <summary>
-	/// Points the program at the test database, signs in as ADMIN, and drives forms as a user would:
-	/// menu items, toolbar tools, private controls, and the modal dialogs they open. A test uses Ui
-	/// (e.g. Ui.mainForm()) before it touches the database, so that the connection is set.
+	/// Points the program at the test database, signs in as ADMIN, makes test data (unique names, customers)
+	/// and drives forms as a user would: menu items, toolbar tools, private controls, and the modal dialogs they
+	/// open. A test uses Ui (e.g. Ui.mainForm()) before it touches the database, so that the connection is set.
 	/// </summary>
 	public static class Ui
 	{
@@ -20,6 +21,28 @@ namespace ShareUI.Tests
 			DataAccess.connectionString = Environment.GetEnvironmentVariable("SHAREUI_CONNECTION")
 				?? "Server=127.0.0.1;Port=3307;Database=shareui;User ID=root;Password=;NoBackslashEscapes=true;TreatTinyAsBoolean=false;CharacterSet=utf8mb4";
 			Settings.load("ADMIN");
+		}
+
+		/// <summary>The prefix and eight characters no other test has.</summary>
+		public static string uniqueName(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+		}
+
+		/// <summary>A new customer numbered and named prefix + its PartyMastId, with a parent name, an address, a sex and
+		/// the guardian given; returns its PartyMastId.</summary>
+		public static long newCustomer(string prefix, object guardianId = null)
+		{
+			long id = BusinessHelper.getTranNumber();
+			DataAccess.execute("INSERT INTO PartyMast (PartyMastId, PartyNo, Name, PName, Add1, Taluk, Sex, GnPartyMastId) "
+				+ "VALUES (@id, @no, @no, 'RAMA', 'MAIN ROAD', 'NANJANGUD', 'F', @gn)", "@id", id, "@no", prefix + id, "@gn", guardianId);
+			return id;
+		}
+
+		/// <summary>The number a SELECT COUNT(*) query gives.</summary>
+		public static long count(string sql, params object[] nameValues)
+		{
+			return Convert.ToInt64(DataAccess.getScalar(sql, nameValues));
 		}
 
 		/// <summary>A new main window, shown.</summary>

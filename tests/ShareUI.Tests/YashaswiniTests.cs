@@ -15,20 +15,6 @@ namespace ShareUI.Tests
 	{
 		private const long head = 71;
 
-		private static long count(string sql, params object[] nameValues)
-		{
-			return Convert.ToInt64(DataAccess.getScalar(sql, nameValues));
-		}
-
-		/// <summary>A new customer; returns its PartyMastId.</summary>
-		private static long newCustomer(string name)
-		{
-			long id = BusinessHelper.getTranNumber();
-			DataAccess.execute("INSERT INTO PartyMast SET PartyMastId = @id, PartyNo = @no, Name = @name, PName = 'PARENT', Add1 = 'MAIN ROAD', Sex = 'F'",
-				"@id", id, "@no", "Y" + id, "@name", name + " " + id);
-			return id;
-		}
-
 		private static YashaswiniMastDetail openMember(MainForm main)
 		{
 			return Ui.openMenu<YashaswiniMastDetail>(main, "Yashaswini Member");
@@ -37,7 +23,7 @@ namespace ShareUI.Tests
 		/// <summary>Head, customer, period from 01/05/2026 and the dependents (customer, medical, accident) through the entry row.</summary>
 		private static long enterMember(YashaswiniMastDetail form, params long[] dependents)
 		{
-			long customer = newCustomer("MEMBER");
+			long customer = Ui.newCustomer("MEMBER");
 			Ui.field<WinUI.Admin_Controls.AcList>(form, "acList1").aclistValue = head;
 			Ui.field<WinUI.Admin_Controls.PartyNo>(form, "partyNo1").partyNoValue = customer.ToString();
 			Ui.call(form, "partyNo1_Validated", form, EventArgs.Empty);
@@ -74,9 +60,9 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			YashaswiniMastDetail form = openMember(main);
-			long son = newCustomer("SON"), daughter = newCustomer("DAUGHTER");
+			long son = Ui.newCustomer("SON"), daughter = Ui.newCustomer("DAUGHTER");
 			long customer = enterMember(form);
-			Assert.Equal("MEMBER " + customer, Ui.field<UCTextEditor>(form, "txtName").Text);
+			Assert.Equal("MEMBER" + customer, Ui.field<UCTextEditor>(form, "txtName").Text);
 			Assert.Equal("MAIN ROAD", Ui.field<UCTextEditor>(form, "txtAdd1").Text);
 			Assert.Equal(new DateTime(2027, 4, 30), Ui.field<UCDateTimeEditor>(form, "dtpInsuPeriodTo").Value);
 			enterDependent(form, son, 1000, 500);
@@ -95,7 +81,7 @@ namespace ShareUI.Tests
 			Assert.Equal(new object[] { daughter, 700m, 300m, 1000m }, stored.Rows[1].ItemArray);
 			Assert.Equal(2, Ui.field<UCUltraGrid>(form, "gridInsuranceMem").Rows.Count);
 			Assert.Equal(2500m, Ui.field<UCCurrencyEditor>(form, "currencyAmount").Value);
-			Assert.Equal("MEMBER " + customer, Ui.field<UCTextEditor>(form, "txtName").Text);
+			Assert.Equal("MEMBER" + customer, Ui.field<UCTextEditor>(form, "txtName").Text);
 			main.Close();
 		}
 
@@ -104,7 +90,7 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			YashaswiniMastDetail form = openMember(main);
-			long customer = enterMember(form, newCustomer("WIFE"), 1000, 500);
+			long customer = enterMember(form, Ui.newCustomer("WIFE"), 1000, 500);
 			string id = saveMember(form, customer);
 
 			Ui.clickTool(form, "Modify");
@@ -122,7 +108,7 @@ namespace ShareUI.Tests
 				Ui.field<UCButton>(form, "buttonRenewal").PerformClick();
 				Assert.Equal("Renew the insurance from 01/05/2027 to 30/04/2028 ?", dialogs.texts.Single());
 			}
-			Assert.Equal(1L, count("SELECT COUNT(*) FROM YashMast WHERE FactAcMastId = @id AND FromDt = '2027-05-01' AND Mid = 'M702'", "@id", id));
+			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM YashMast WHERE FactAcMastId = @id AND FromDt = '2027-05-01' AND Mid = 'M702'", "@id", id));
 			Assert.Equal("01/05/2027 - 30/04/2028", Ui.field<UCComboBox>(form, "cmbRenewals").Items[0].ToString());
 			Assert.Equal(1, Ui.field<UCUltraGrid>(form, "GridRenewals").Rows.Count);
 			main.Close();
@@ -149,7 +135,7 @@ namespace ShareUI.Tests
 				Application.DoEvents();
 				Assert.Equal(button + " TEXT", Ui.field<TextBox>(Ui.field<WinUI.RemarkDetail>(form, "remarkDetail"), "txtRemark").Text);
 			}
-			Assert.Equal(2L, count("SELECT COUNT(*) FROM AcRemark WHERE AcMastId = @id", "@id", id));
+			Assert.Equal(2L, Ui.count("SELECT COUNT(*) FROM AcRemark WHERE AcMastId = @id", "@id", id));
 			main.Close();
 		}
 
@@ -177,7 +163,7 @@ namespace ShareUI.Tests
 			Ui.call(list, "gridFindresult_DoubleClick", grid, EventArgs.Empty);
 			YashaswiniMastDetail opened = main.MdiChildren.OfType<YashaswiniMastDetail>().Last();
 			Assert.Equal(id, opened.displayID);
-			Assert.Equal("MEMBER " + customer, Ui.field<UCTextEditor>(opened, "txtName").Text);
+			Assert.Equal("MEMBER" + customer, Ui.field<UCTextEditor>(opened, "txtName").Text);
 			main.Close();
 		}
 
@@ -213,7 +199,7 @@ namespace ShareUI.Tests
 		{
 			MainForm main = Ui.mainForm();
 			YashaswiniMastDetail form = openMember(main);
-			long son = newCustomer("SON");
+			long son = Ui.newCustomer("SON");
 			Ui.field<UCCurrencyEditor>(form, "currancyMedicalAmount").Value = 400;
 			Ui.field<UCCurrencyEditor>(form, "currancyAccidentAmt").Value = 250;
 			Assert.Equal(650m, Ui.field<UCCurrencyEditor>(form, "currancyInsuMemAmount").Value);
@@ -249,7 +235,7 @@ namespace ShareUI.Tests
 				Ui.call(form, "dtpInsuPeriodFrom_Validated", from, EventArgs.Empty);
 				Assert.Equal(new[] { "Enter the Insurance Period, To not before From", "Insurance Period should not start before Open.Dt" }, dialogs.texts);
 			}
-			Assert.Equal(0L, count("SELECT COUNT(*) FROM AcMast WHERE PartyMastId = @id", "@id", customer));
+			Assert.Equal(0L, Ui.count("SELECT COUNT(*) FROM AcMast WHERE PartyMastId = @id", "@id", customer));
 			Assert.Equal(new DateTime(2026, 4, 20), from.Value);
 			Assert.Equal(new DateTime(2027, 4, 19), to.Value);
 			main.Close();
