@@ -232,14 +232,12 @@ namespace ShareUI
 				bool status = saveToBusiness(errorData);
 				if (!status && errorData.Tables[0].Rows.Count == 0)
 				{
-					txtErrorDatas.Visible = true;
 					txtErrorDatas.Text = "Updation Failed";
 				}
 				else if (!status)
 				{
 					// Errors are listed; when every row is an INFORMATION the user may save anyway (OK) or send the record for approval (Ignore).
 					bool allWarnings = true;
-					txtErrorDatas.Visible = true;
 					for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
 					{
 						if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ResponseType.ERROR)
@@ -285,13 +283,11 @@ namespace ShareUI
 			catch (DALException dalEx)
 			{
 				WinUIHelper.showDalException(dalEx);
-				txtErrorDatas.Visible = true;
 				txtErrorDatas.Text = dalEx.Message;
 			}
 			catch (Exception exp)
 			{
 				txtErrorDatas.Text = exp.Message;
-				txtErrorDatas.Visible = true;
 				WinUIHelper.showException(exp);
 			}
 		}

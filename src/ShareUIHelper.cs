@@ -251,7 +251,6 @@ namespace ShareUI
 					}
 				}
 				bool hasErrors = txtErrorDatas.Text.Length > 0;
-				txtErrorDatas.Visible = hasErrors;
 				if (!status && !hasErrors)
 				{
 					DialogResult result = new ErrorList(errorData, ds).ShowDialog();
@@ -271,7 +270,6 @@ namespace ShareUI
 			catch (DALException dalEx)
 			{
 				WinUIHelper.showDalException(dalEx);
-				txtErrorDatas.Visible = true;
 				txtErrorDatas.Text = dalEx.Message;
 				return SaveResult.Failed;
 			}

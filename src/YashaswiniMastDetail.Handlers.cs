@@ -271,7 +271,6 @@ namespace ShareUI
 				if (!status)
 				{
 					// ERROR rows are listed; rows that are all INFORMATION are offered: OK saves, Ignore sends for approval.
-					txtErrorDatas.Visible = true;
 					txtErrorDatas.Text = errorData.Tables[0].Rows.Count == 0 ? "Updation Failed" : string.Empty;
 					bool allWarnings = true;
 					foreach (DataRow row in errorData.Tables[0].Rows)
@@ -308,7 +307,6 @@ namespace ShareUI
 			catch (DALException dalEx)
 			{
 				WinUIHelper.showDalException(dalEx);
-				txtErrorDatas.Visible = true;
 				txtErrorDatas.Text = dalEx.Message;
 			}
 		}

@@ -113,7 +113,6 @@ namespace WinUI
 				catch (DALException dalEx)
 				{
 					WinUIHelper.showDalException(dalEx);
-					txtErrorDatas.Visible = true;
 					txtErrorDatas.Text = dalEx.Message;
 				}
 			}

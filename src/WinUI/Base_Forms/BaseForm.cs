@@ -255,7 +255,6 @@ namespace WinUI.Base_Forms
 
 		protected virtual void refreshAfterSave()
 		{
-			txtErrorDatas.Visible = false;
 			txtErrorDatas.Text = string.Empty;
 		}
 
