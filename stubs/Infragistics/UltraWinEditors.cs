@@ -214,6 +214,12 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (!char.IsControl(e.KeyChar) && !ReadOnly)
             {
+                // An integer part of 0 stands for no digits yet: a digit typed beside it takes its place.
+                int zero = Text.IndexOf('0');
+                if (char.IsDigit(e.KeyChar) && SelectionLength == 0 && Regex.IsMatch(Text, @"^-?0(\.|$)") && SelectionStart <= zero + 1)
+                {
+                    Select(zero, 1);
+                }
                 string next = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.KeyChar.ToString());
                 if (!allowed.IsMatch(next))
                 {
