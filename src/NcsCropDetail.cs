@@ -39,8 +39,9 @@ namespace ShareUI
 			InitializeComponent();
 			setFontName();
 		}
-		public NcsCropDetail(string paramDisplayID):base(paramDisplayID)
+		public NcsCropDetail(string paramDisplayID):this()
 		{
+			displayID = paramDisplayID;
 		}
         public static void loadlist(Form mainForm,string menuID,string strEntityID)
         {

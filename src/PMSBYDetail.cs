@@ -188,8 +188,9 @@ namespace ShareUI
 			placeListDataSet.Tables.Add(tblPlaceList);
 		}
 
-		public PMSBYDetail(string paramDisplayID) : base(paramDisplayID)
+		public PMSBYDetail(string paramDisplayID) : this()
 		{
+			displayID = paramDisplayID;
 		}	
 		#endregion Constructor		
 

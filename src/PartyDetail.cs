@@ -295,12 +295,12 @@ namespace ShareUI
         }
 
         /// <summary>
-        /// This overload only hands the display id to the base form. It does not call
-        /// InitializeComponent, createColumns or setFontName, so the work done by the parameterless
-        /// constructor is not repeated here.
+        /// This overload runs the parameterless constructor, then sets the display id of the record
+        /// to show.
         /// </summary>
-        public PartyDetail(string paramDisplayID) : base(paramDisplayID)
+        public PartyDetail(string paramDisplayID) : this()
         {
+            displayID = paramDisplayID;
         }
 
         /// <summary>

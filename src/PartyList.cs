@@ -916,7 +916,7 @@ namespace ShareUI
             {
                 case "#COMADDMAST":
                     filterString = filterString.Replace("PARTYALL", "ComAddAll");
-                    filterString = filterString.Replace("NAME", "RefName");
+                    filterString = filterString.Replace("ComAddAll.NAME", "ComAddAll.RefName");
                     ComAddMast v_comAddMast = new ComAddMast();
                     ds = v_comAddMast.getComAddMastListByCondi(filterString);
                     break;

@@ -80,6 +80,7 @@ namespace ShareUI
                      // File.Copy without overwrite throws if the target exists; the deletion at
                      // the top leaves it absent.
                      File.Copy(jpgFile, targetFileName);
+                     img.Dispose();
                      img = null;
                      blnGetPhoto = true;
                  }
@@ -354,7 +355,7 @@ namespace ShareUI
                     if (dRow.RowState == DataRowState.Deleted) continue;
 
                     objImageData = photoMast.getPhotoImageData(dRow["PartyMastId"].ToString());
-                    if (objImageData == null)
+                    if (objImageData == null || objImageData == DBNull.Value)
                     {
 
                         if (isFillNoFileImage)
@@ -371,7 +372,7 @@ namespace ShareUI
                     
 
                     objImageData = photoMast.getSignImageData(dRow["PartyMastId"].ToString());
-                    if (objImageData == null)
+                    if (objImageData == null || objImageData == DBNull.Value)
                     {
                         if (isFillNoFileImage)
                         {

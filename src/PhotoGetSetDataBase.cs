@@ -199,6 +199,7 @@ namespace ShareUI
                         {
                             fileName = Path.Combine(this.textBoxWriteImgPath.Text, dRow["PartyMastId"] + ".jpg");
                             photoImg.Save(fileName, ImageFormat.Jpeg);
+                            photoImg.Dispose();
                         }
 
                         photoImg = photo.getSignImage(dRow["PartyMastId"].ToString());
@@ -206,6 +207,7 @@ namespace ShareUI
                         {
                             fileName = Path.Combine(this.textBoxWriteImgPath.Text, dRow["PartyMastId"] + "_S.jpg");
                             photoImg.Save(fileName, ImageFormat.Jpeg);
+                            photoImg.Dispose();
                         }
 
                         this.labelWriteMsg.Text = "Copying Images from the database";

@@ -30,8 +30,9 @@ namespace ShareUI
 		{
 			InitializeComponent();
 		}
-		public SHGDistrictDetail(string paramDisplayID):base(paramDisplayID)
+		public SHGDistrictDetail(string paramDisplayID):this()
 		{
+			displayID = paramDisplayID;
 
 		}
 

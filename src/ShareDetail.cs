@@ -56,11 +56,12 @@ namespace ShareUI
 		}
 
 		/// <summary>
-		/// This overload only forwards the display id to BaseForm. The controls and the PlaceList
-		/// columns are set up only by the parameterless constructor.
+		/// This overload runs the parameterless constructor, which sets up the controls and the
+		/// PlaceList columns, then sets the display id.
 		/// </summary>
-		public ShareDetail(string paramDisplayID) : base(paramDisplayID)
+		public ShareDetail(string paramDisplayID) : this()
 		{
+			displayID = paramDisplayID;
 		}
 		/// <summary>
 		/// Location and section lookups are kept separately, so each can be reloaded without

@@ -21,8 +21,9 @@ namespace ShareUI
 			InitializeComponent();
 		}
 
-		public ShgCentreDetail(string paramDisplayID) : base(paramDisplayID)
+		public ShgCentreDetail(string paramDisplayID) : this()
 		{
+			displayID = paramDisplayID;
 		}
 
 		// entityID is Set only at loadlist, for process process allows only if entityId is set

@@ -201,8 +201,9 @@ namespace ShareUI
 		/// Creates new instance of YashaswiniMastDetail class.
 		/// </summary>
 		/// <param name="paramDisplayID">DisplayID</param>
-		public YashaswiniMastDetail(string paramDisplayID) : base(paramDisplayID)		
+		public YashaswiniMastDetail(string paramDisplayID) : this()		
 		{
+			displayID = paramDisplayID;
 		}
 
 		#endregion Constructors

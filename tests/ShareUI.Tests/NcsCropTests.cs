@@ -52,6 +52,7 @@ namespace ShareUI.Tests
 			Assert.Equal(stored["NcsCropId"].ToString(), form.displayID);
 			Assert.Equal(name, Ui.field<UCTextEditor>(form, "txtName").Text);
 			Assert.Equal("ADMIN", Ui.field<UCTextEditor>(form, "txtEntBy").Text);
+			Assert.Equal(name, Ui.field<UCTextEditor>(Ui.openAs(new NcsCropDetail(form.displayID), form), "txtName").Text);
 			main.Close();
 		}
 

@@ -61,6 +61,7 @@ namespace ShareUI.Tests
 			Assert.True(int.Parse(stored["VcNo"].ToString()) > 0);
 			Assert.Equal(customer, Ui.field<UCTextEditor>(form, "txtName").Text);
 			Assert.Equal(stored["AcNo"], Ui.field<UCTextEditor>(form, "txtMemberNo").Text);
+			Assert.Equal(stored["AcNo"], Ui.field<UCTextEditor>(Ui.openAs(new PMSBYDetail(form.displayID), form), "txtMemberNo").Text);
 			main.Close();
 		}
 

@@ -171,6 +171,7 @@ namespace ShareUI.Tests
 			Ui.call(list, "gridFindresult_KeyPress", grid, new KeyPressEventArgs('\r'));
 			Assert.Same(detail, main.MdiChildren.OfType<PartyDetail>().Last());
 			Assert.Equal(tag + " SECOND", Ui.field<UCTextEditor>(detail, "txtName").Text);
+			Assert.Equal(tag + " FIRST", Ui.field<UCTextEditor>(Ui.openAs(new PartyDetail(first.ToString()), detail), "txtName").Text);
 			main.Close();
 		}
 

@@ -100,6 +100,7 @@ namespace ShareUI.Tests
 			Assert.Equal("NANJANGUD", Ui.field<UCTextEditor>(form, "txtTaluk").Text);
 			Assert.Equal(memberNo, Ui.field<UCTextEditor>(form, "txtMemberNo").Text);
 			Assert.Equal("ADMIN", Ui.field<UCTextEditor>(form, "txtEntBy").Text);
+			Assert.Equal(memberNo, Ui.field<UCTextEditor>(Ui.openAs(new ShareDetail(form.displayID), form), "txtMemberNo").Text);
 			main.Close();
 		}
 

@@ -76,6 +76,7 @@ namespace ShareUI.Tests
 			Assert.Equal(stored["ShgDistrictId"].ToString(), form.displayID);
 			Assert.Equal(form.displayID, Ui.field<UCTextEditor>(form, "txtshgDistrictId").Text);
 			Assert.Equal("D01", Ui.field<UCComboBox>(form, "cmbDistrictId").Value);
+			Assert.Equal(code, Ui.field<UCTextEditor>(Ui.openAs(new SHGDistrictDetail(form.displayID), form), "txtDistrictCode").Text);
 			main.Close();
 		}
 
@@ -138,6 +139,11 @@ namespace ShareUI.Tests
 				Assert.Equal(new[] { "Cannot Delete" }, dialogs.texts);
 			}
 			Assert.Equal(1L, Ui.count("SELECT COUNT(*) FROM ShgDistrict WHERE ShgDistrictId = @id", "@id", id));
+
+			// With the detail form closed, the list opens the row in a new district form.
+			form.Close();
+			openRow(list, "ShgDistrictId", id);
+			Assert.Equal(code, Ui.field<UCTextEditor>(list.childForm, "txtDistrictCode").Text);
 			main.Close();
 		}
 
@@ -155,6 +161,7 @@ namespace ShareUI.Tests
 			string id = saveNewCentre(form, name);
 			Assert.Equal(id, form.displayID);
 			Assert.Equal(id, Ui.field<UCTextEditor>(form, "txtshgCentreId").Text);
+			Assert.Equal(name, Ui.field<UCTextEditor>(Ui.openAs(new ShgCentreDetail(id), form), "txtCentreName").Text);
 			Ui.clickTool(form, "Add");
 
 			openRow(findAll(main, form), "Name", name);

@@ -63,6 +63,18 @@ namespace ShareUI.Tests
 			return main.MdiChildren.OfType<T>().Last();
 		}
 
+		/// <summary>Opens a form made with a display id as the entry points open a form: in the main window, under
+		/// the menu id and entity of another form, then showPermitted; returns it.</summary>
+		public static T openAs<T>(T form, WinUI.Base_Forms.BaseForm other) where T : WinUI.Base_Forms.BaseForm
+		{
+			form.MdiParent = other.MdiParent;
+			form.mid = other.mid;
+			form.entityID = other.entityID;
+			form.showPermitted();
+			Application.DoEvents();
+			return form;
+		}
+
 		/// <summary>A private field of the form, e.g. a control.</summary>
 		public static T field<T>(object owner, string name)
 		{

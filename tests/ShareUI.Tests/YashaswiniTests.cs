@@ -82,6 +82,7 @@ namespace ShareUI.Tests
 			Assert.Equal(2, Ui.field<UCUltraGrid>(form, "gridInsuranceMem").Rows.Count);
 			Assert.Equal(2500m, Ui.field<UCCurrencyEditor>(form, "currencyAmount").Value);
 			Assert.Equal("MEMBER" + customer, Ui.field<UCTextEditor>(form, "txtName").Text);
+			Assert.Equal(2, Ui.field<UCUltraGrid>(Ui.openAs(new YashaswiniMastDetail(id), form), "gridInsuranceMem").Rows.Count);
 			main.Close();
 		}
 
