@@ -484,10 +484,10 @@ namespace ShareUI
 			}
 		}
 
-		/// <summary>An opening balance is kept only while the opening date allows one.</summary>
+		/// <summary>An opening balance is kept only while the opening date allows one; a date not yet fully typed changes nothing.</summary>
 		private void dtAcOpDate_ValueChanged(object sender, EventArgs e)
 		{
-			if (!WinUIHelper.isAllowToEnterMastOpBal(dtAcOpDate.Value, dtBookBeginingDt.Value))
+			if (dtAcOpDate.Value != null && !WinUIHelper.isAllowToEnterMastOpBal(dtAcOpDate.Value, dtBookBeginingDt.Value))
 			{
 				currencyOpBal.Value = 0;
 			}

@@ -99,7 +99,16 @@ namespace ShareUI.Tests
 			grid.CurrentCell = grid["MedicalAmount", 0];
 			grid.BeginEdit(true);
 			grid.EditingControl.Text = "2000";
+			// An opening balance stays while the open date, typed a key at a time, is still before the book beginning date.
+			UCDateTimeEditor openDate = Ui.field<UCDateTimeEditor>(form, "dtAcOpDate");
+			openDate.Value = new DateTime(2026, 3, 15);
+			Ui.field<UCCurrencyEditor>(form, "currencyOpBal").Value = 500m;
+			for (int length = 1; length <= 10; length++)
+			{
+				openDate.Text = "14/03/2026".Substring(0, length);
+			}
 			Ui.clickTool(form, "Save");
+			Assert.Equal(500m, DataAccess.getScalar("SELECT OpBal FROM AcMast WHERE AcMastId = @id", "@id", id));
 			Assert.Equal(2500m, Ui.field<UCCurrencyEditor>(form, "currencyAmount").Value);
 			Assert.Equal(2500m, DataAccess.getScalar("SELECT Amount FROM YashMem WHERE AcMastId = @id", "@id", id));
 			Assert.Equal(2500m, DataAccess.getScalar("SELECT Amount FROM YashMast WHERE AcMastId = @id AND FactAcMastId IS NULL", "@id", id));
