@@ -132,6 +132,13 @@ namespace ShareUI.Tests
 			Assert.Equal(first, form.displayID);
 			Ui.clickTool(form, "Next");
 			Assert.Equal(second, form.displayID);
+
+			// Refresh on a new record starts a blank one again.
+			Ui.clickTool(form, "Add");
+			Ui.field<UCTextEditor>(form, "txtName").Text = "UNSAVED";
+			Ui.clickTool(form, "Refresh");
+			Assert.Equal(string.Empty, Ui.field<UCTextEditor>(form, "txtName").Text);
+			Assert.Null(form.displayID);
 			main.Close();
 		}
 

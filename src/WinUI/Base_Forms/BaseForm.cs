@@ -186,10 +186,10 @@ namespace WinUI.Base_Forms
 			}
 		}
 
-		/// <summary>Shows displayID again from the store; with none (a new record) starts a blank one again.</summary>
+		/// <summary>Shows displayID again from the store; with none, or on a new record (whose key the forms copy into displayID), starts a blank one again.</summary>
 		protected virtual void refresh()
 		{
-			if (displayID == null)
+			if (displayID == null || entry == EntryEnum.Add)
 			{
 				add();
 				return;
