@@ -71,7 +71,7 @@ namespace ShareUI
             
             // In modify mode the row is copied from modifiedDS and not loaded from the store.
             // baseTempDS is pointed at the local dataset so the base form works on the same data.
-            if(action==ActionEnum.modify)
+            if(action==ActionEnum.Modify)
             {
                 Utility.dumpDSToDS(modifiedDS,ncsCropMastDS);
                 this.baseTempDS=ncsCropMastDS;
@@ -230,7 +230,7 @@ namespace ShareUI
                             {
                                 if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())==(int)ResponseType.ERROR)
                                 {
-                                    txtErrorDatas.Text =txtErrorDatas.Text.ToString()+i+ ". "+errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
+                                    txtErrorDatas.Text =txtErrorDatas.Text+i+ ". "+errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
                                 }
                                     
                             }
@@ -319,9 +319,8 @@ namespace ShareUI
         {    
             bool status=false;
             NcsCropMast ncsCropMast=new NcsCropMast();
-            // Master and Normal modes save one record by entry. Continuous mode never saves and
-            // returns false.
-            if (saveMode==SaveModeEnum.Master || saveMode==SaveModeEnum.Normal)
+            // Both and DB modes save one record by entry. XML mode never saves and returns false.
+            if (saveMode==SaveModeEnum.Both || saveMode==SaveModeEnum.DB)
             {
                 switch (entry)
                 {
@@ -333,7 +332,7 @@ namespace ShareUI
                         break;
                 }
             }
-            else if (saveMode==SaveModeEnum.Continuous)
+            else if (saveMode==SaveModeEnum.XML)
             {
                 WinUIHelper.msgbox("Entry mode not implimented..");
             }

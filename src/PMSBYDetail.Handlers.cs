@@ -44,7 +44,7 @@ namespace ShareUI
 
         private void currencyOpBal_Enter( object sender , System.EventArgs e )
         {
-            if ( base.entry == ( EntryEnum ) EntryEnum.Add || base.entry == ( EntryEnum ) EntryEnum.Edit )
+            if ( base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify )
             {
                 // Entering an opening balance depends on the account opening date compared with
                 // the book beginning date. The check runs on every focus, so a date changed after
@@ -58,7 +58,7 @@ namespace ShareUI
 
         private void currencyDiviBal_Enter( object sender , System.EventArgs e )
         {
-            if ( base.entry == ( EntryEnum ) EntryEnum.Add || base.entry == ( EntryEnum ) EntryEnum.Edit )
+            if ( base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify )
             {
                 // Same date rule as the opening balance field, applied here to the dividend
                 // balance.
@@ -70,7 +70,7 @@ namespace ShareUI
 
         private void currencyOpProduct_Enter( object sender , System.EventArgs e )
         {
-            if ( base.entry == ( EntryEnum ) EntryEnum.Add || base.entry == ( EntryEnum ) EntryEnum.Edit )
+            if ( base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify )
             {
                 // Same date rule as the opening balance field, applied here to the opening
                 // product.
@@ -92,7 +92,7 @@ namespace ShareUI
                     return;
                 }
             }
-            if ( base.entry == ( EntryEnum ) EntryEnum.Add )
+            if ( base.entry == EntryEnum.Add )
             {
                 // Only in Add mode does picking a share type set the account type id and entity id
                 // and run the numbering check. In Edit mode the existing account keeps its own
@@ -115,7 +115,7 @@ namespace ShareUI
 
         private void acList2DpAcParentId_Validated( object sender , System.EventArgs e )
         {
-            if ( base.entry == EntryEnum.Add || base.entry == EntryEnum.Edit )
+            if ( base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify )
             {
                 // When the deposit account type is cleared, the linked sub-account is dropped as
                 // well. This stops an account number from staying attached to a type that is no
@@ -285,7 +285,7 @@ namespace ShareUI
 
         private void SubAcNODpAcmastId_Validated(object sender, System.EventArgs e)
         {
-            if( base.entry == EntryEnum.Add || base.entry == EntryEnum.Edit )
+            if( base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify )
             {
                 if(this.SubAcNODpAcmastId.searchedValue != null && this.SubAcNODpAcmastId.searchedValue != string.Empty)
                 {

@@ -114,7 +114,7 @@ namespace ShareUI
 			base.view();
 			partyMastDS.Clear();
 			// In modify mode the record is copied from modifiedDS and not loaded from the store.
-			if (action == ActionEnum.modify)
+			if (action == ActionEnum.Modify)
 			{
 				Utility.dumpDSToDS(modifiedDS, partyMastDS);
 			}

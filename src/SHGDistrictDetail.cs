@@ -249,33 +249,33 @@ namespace ShareUI
 						
 						if (errorData!=null && errorData.Tables[0].Rows.Count>0)
 						{
-							bool isAllran=true;
+							bool allWarnings=true;
 							txtErrorDatas.Visible=true;
 							
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
 							{
-								// Warnings are appended with their zero-based row index as a
+								// Errors are appended with their zero-based row index as a
 								// prefix, e.g. "0. msg". The loop does not stop early, so every
-								// warning row is listed.
-								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())== (int) WinUIConstants.BusinessResponse.WARNING)
+								// error row is listed.
+								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())== (int) ResponseType.ERROR)
 								{
-									txtErrorDatas.Text=txtErrorDatas.Text.ToString()+i+". "+errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
+									txtErrorDatas.Text=txtErrorDatas.Text+i+". "+errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
 								}
 							}
 							
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
 							{
-								// The error list dialog opens only when every returned row is a
-								// RUNNER response. A single other response type suppresses it and
+								// The error list dialog opens only when every returned row is an
+								// INFORMATION response. A single other response type suppresses it and
 								// the save stays failed.
-								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())!= (int) WinUIConstants.BusinessResponse.RUNNER)
+								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())!= (int) ResponseType.INFORMATION)
 								{
-									isAllran=false;
+									allWarnings=false;
 									break;
 								}
 							}
 							
-							if(isAllran)
+							if(allWarnings)
 							{
 								ErrorList list=new ErrorList(errorData, shgDistrictDS);
 								DialogResult result=list.ShowDialog();

@@ -105,7 +105,7 @@ namespace ShareUI
 			txtCentreName.Text = dr["Name"].ToString();
 			switch (entry)
 			{
-				case Common.EntryEnum.New:
+				case Common.EntryEnum.Add:
 					this.Text = "SHG Centre Detail. ";
 					txtshgCentreId.Focus();
 					break;
@@ -213,29 +213,29 @@ namespace ShareUI
 					{
 						if (errorDataDS != null && errorDataDS.Tables[0].Rows.Count != 0)
 						{
-							bool closeThis = true;
+							bool allWarnings = true;
 							txtErrorDatas.Visible = true;
 							for (int i = 0; i < errorDataDS.Tables[0].Rows.Count; i++)
 							{
-								// Only rows with Responsetype 1 are listed in txtErrorDatas, each
+								// Only rows of type ERROR are listed in txtErrorDatas, each
 								// prefixed with its zero-based row index, e.g. "0. msg". Rows of
 								// other types are not written to the text box; the text is
 								// appended to, so messages from an earlier failed save stay above.
-								if (int.Parse(errorDataDS.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
-									txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i.ToString() + ". " + errorDataDS.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";//close this form only if all errors are info or option can say cannot edit further
+								if (int.Parse(errorDataDS.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)Common.ResponseType.ERROR)
+									txtErrorDatas.Text = txtErrorDatas.Text + i.ToString() + ". " + errorDataDS.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
 							}
-							// closeThis stays true only when every error row has Responsetype 2; a
+							// allWarnings stays true only when every error row is INFORMATION; a
 							// single row of any other type skips the ErrorList dialog, so the user
 							// cannot confirm or post the record onward.
 							for (int i = 0; i < errorDataDS.Tables[0].Rows.Count; i++)
 							{
-								if (!(int.Parse(errorDataDS.Tables[0].Rows[i]["Responsetype"].ToString()) == 2))
+								if (!(int.Parse(errorDataDS.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)Common.ResponseType.INFORMATION))
 								{
-									closeThis = false;//confirmation only should go
+									allWarnings = false;//confirmation only should go
 									break;
 								}
 							}
-							if (closeThis)
+							if (allWarnings)
 							{
 								WinUI.ErrorList frmList = new WinUI.ErrorList(errorDataDS, shgCentreDS);
 								System.Windows.Forms.DialogResult dr2 = frmList.ShowDialog();
@@ -309,23 +309,23 @@ namespace ShareUI
 			bool success = false;
 
 			Share.SHGCentre objShare = new Share.SHGCentre();
-			// Only maker and checker modes save; entry mode shows a message and returns false, as
-			// does any entry value other than New or modify.
-			if (this.saveMode == Common.SaveModeEnum.maker || this.saveMode == Common.SaveModeEnum.checker)
+			// Only DB and Both modes save; XML mode shows a message and returns false, as does any
+			// entry value other than Add or Modify.
+			if (this.saveMode == Common.SaveModeEnum.DB || this.saveMode == Common.SaveModeEnum.Both)
 			{
 
 				switch (entry)
 				{
-					case Common.EntryEnum.New:
+					case Common.EntryEnum.Add:
 						success = objShare.insert(shgCentreDS, errorData);
 						break;
-					case Common.EntryEnum.modify:
+					case Common.EntryEnum.Modify:
 						success = objShare.update(shgCentreDS, errorData);
 						break;
 				}
 			}
 
-			else if (this.saveMode == Common.SaveModeEnum.entry)
+			else if (this.saveMode == Common.SaveModeEnum.XML)
 			{
 				WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
 

@@ -66,7 +66,7 @@ namespace ShareUI
 		{
 			base.view();
 			yashaswiniMastDS.Clear();
-			if (action == ActionEnum.modify)
+			if (action == ActionEnum.Modify)
 			{
 				Utility.dumpDSToDS(modifiedDS, yashaswiniMastDS);
 			}
@@ -495,7 +495,7 @@ namespace ShareUI
 
 		private void currencyOpBal_Enter(object sender, EventArgs e)
 		{
-			if (base.entry == EntryEnum.Add || base.entry == EntryEnum.Edit)
+			if (base.entry == EntryEnum.Add || base.entry == EntryEnum.Modify)
 			{
 				// As PMSBYDetail's: the opening balance is entered only when the account opened before the book beginning date.
 				this.currencyOpBal.ReadOnly = !WinUIHelper.isAllowToEnterMastOpBal(this.dtAcOpDate.Value, this.dtBookBeginingDt.Value);

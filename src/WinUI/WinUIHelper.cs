@@ -108,14 +108,4 @@ namespace WinUI
 		}
 		#endregion
 	}
-
-	public class WinUIConstants
-	{
-		/// <summary>The type of an ErrorData row, as Common.ResponseType: WARNING is ERROR, RUNNER is INFORMATION.</summary>
-		public enum BusinessResponse
-		{
-			WARNING = ResponseType.ERROR,
-			RUNNER = ResponseType.INFORMATION
-		}
-	}
 }
