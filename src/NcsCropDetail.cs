@@ -58,7 +58,7 @@ namespace ShareUI
             frm.MdiParent=mainForm;
             frm.mid=menuID;
             frm.entityID=strEntityID;
-            return (Form)frm ;
+            return frm ;
         }
         public override void showActive()
         {
@@ -116,9 +116,8 @@ namespace ShareUI
             txtNameK.Text = drwNcsCrop["namek"].ToString();
             cmbUnitName.Value =drwNcsCrop["NcsUnitID"];
             // The value goes through ToString and int.Parse, so a DBNull or empty porder on the
-            // row throws FormatException. The cast to decimal is needed because the currency
-            // editor holds a decimal.
-            currencyPrintOrder.Value = (decimal)int.Parse(drwNcsCrop["porder"].ToString());
+            // row throws FormatException.
+            currencyPrintOrder.Value = int.Parse(drwNcsCrop["porder"].ToString());
             switch(entry)
             {
                 case EntryEnum.Add:
@@ -249,7 +248,7 @@ namespace ShareUI
                             if(allWarnings)
                             {
                                 ErrorList showError=new ErrorList(errorData,ncsCropMastDS);
-                                DialogResult result =(DialogResult)showError.ShowDialog();
+                                DialogResult result =showError.ShowDialog();
                                 if (result==DialogResult.OK)
                                 {
                                     // On OK the same errorData is passed to the second save, so

@@ -48,7 +48,7 @@ namespace ShareUI
             {
                 // Entering an opening balance depends on the account opening date compared with
                 // the book beginning date. The check runs on every focus, so a date changed after
-                // the form loaded is still respected. The field is only changed in Add or Edit
+                // the form loaded is still respected. The field is only changed in Add or Modify
                 // mode.
                 this.currencyOpBal.ReadOnly = !WinUIHelper.isAllowToEnterMastOpBal( this.dtAcOpDate.Value , this.dtBookBeginingDt.Value );
                 this.currencyOpBal.SelectAll();
@@ -95,7 +95,7 @@ namespace ShareUI
             if ( base.entry == EntryEnum.Add )
             {
                 // Only in Add mode does picking a share type set the account type id and entity id
-                // and run the numbering check. In Edit mode the existing account keeps its own
+                // and run the numbering check. In Modify mode the existing account keeps its own
                 // values.
                 if ( this.acList1.aclistValue != null && this.acList1.aclistValue != System.DBNull.Value )		// To Get Account Number only
                 {
@@ -139,20 +139,20 @@ namespace ShareUI
         /// </summary>
         private void pictureBox1_Click( object sender , System.EventArgs e )
         {
-            this.dipsPhotoView();
+            this.dispPhotoView();
         }  // pictureBox1_Click
 
 
         private void pictureBox2_Click( object sender , System.EventArgs e )
         {
-            this.dipsPhotoView();
+            this.dispPhotoView();
         }  // pictureBox2_Click
 
 
         /// <summary>
         /// Call's PhotoView Window
         /// </summary>
-        private void dipsPhotoView()
+        private void dispPhotoView()
         {
             // The photo window opens only after a customer has been looked up. Clicking an empty
             // picture does nothing.
@@ -163,7 +163,7 @@ namespace ShareUI
                 photoViewTemp.partyMastID = this.partyNo1.partyNoValue.ToString();
                 photoViewTemp.Show();
             }
-        }  // dipsPhotoView
+        }  // dispPhotoView
 
 
         /// <summary>

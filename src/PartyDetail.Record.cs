@@ -73,7 +73,7 @@ namespace ShareUI
 			fillCombo(cmbShgDistrictId, new SHGDistrict().getSHGDistrictList(), "ShgDistrictId", "District");
 			fillCombo(cmbShgTalukId, new SHGTaluk().getShgTalukList(), "ShgTalukId", "Name");
 			fillCombo(cmbShgCircleID, new SHGCircle().getSHGCircleList(), "ShgCircleId", "Name");
-			fillCombo(cmbShgPromoterID, new SHGPromoter().getSHGPromotorList(2), "ShgPromoterId", "Name");
+			fillCombo(cmbShgPromoterID, new SHGPromoter().getSHGPromoterList(2), "ShgPromoterId", "Name");
 			fillCombo(cmbParentId, new PartyHead().getPartyHeadList(), "PartyMastId", "Name");
 		}
 

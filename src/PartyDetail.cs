@@ -164,8 +164,8 @@ namespace ShareUI
         WindowsControlLibraryInfragistic.UCComboBox cmbPartyMemDesignation;
         WindowsControlLibraryInfragistic.UCComboBox cmbPartyMemPrelation;
         /// <summary>
-        /// Field initializers run for every constructor. This editor therefore exists even when the
-        /// form is built through the display-id overload, which skips InitializeComponent.
+        /// Created by its field initializer, not by InitializeComponent, so the designer does not
+        /// place or lay out this editor.
         /// </summary>
         private WindowsControlLibraryInfragistic.UCTextEditor txtPartyMemPartyNo = new WindowsControlLibraryInfragistic.UCTextEditor();
         System.Windows.Forms.Label label43;

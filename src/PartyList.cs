@@ -826,7 +826,7 @@ namespace ShareUI
         private void setControls()
         {
             ConfigMast v_configMast = new ConfigMast();
-            int isSyncParty = (int)v_configMast.getConfigNByID("#CM345");
+            int isSyncParty = v_configMast.getConfigNByID("#CM345");
             if (isSyncParty == 1)
             {
                 this.dateTimeDate.Value = Settings.locationInfo.yearStartDt;
@@ -1023,13 +1023,13 @@ namespace ShareUI
         {
             base.nextSql(strDisplayID);
 
-            Boolean blnShow = this.instance();
+            Boolean blnNew = this.instance();
             this.childForm.displayID = strDisplayID;
             this.childForm.listForm = this;
             this.childForm.MdiParent = this.MdiParent;
             this.childForm.mid = this.mid;
             this.childForm.showPermitted();
-            if (!blnShow)
+            if (!blnNew)
             {
                 this.childForm.showActive();
             }

@@ -76,10 +76,9 @@ namespace ShareUI
                      // The scan is converted into a second temp file, so the target always holds
                      // JPEG data whatever its extension.
                      img.Save(jpgFile, ImageFormat.Jpeg);
-                     string targetFileName=strFileName;
                      // File.Copy without overwrite throws if the target exists; the deletion at
                      // the top leaves it absent.
-                     File.Copy(jpgFile, targetFileName);
+                     File.Copy(jpgFile, strFileName);
                      img.Dispose();
                      img = null;
                      blnGetPhoto = true;
@@ -123,13 +122,12 @@ namespace ShareUI
 
             if (blnSavePosting)
             {
-                Photo photo = new Photo();
                 // overwrite is true here because replacing the database photo was already
                 // confirmed above.
-                string tifFile = Utility.getTempFileName("Photo", "jpg");
-                if (ScanTo(tifFile,true))
+                string jpgFile = Utility.getTempFileName("Photo", "jpg");
+                if (ScanTo(jpgFile,true))
                 {
-                    blnSavePosting = photoMast.insertImage(partyMastRow, partyMastID, tifFile, "P", Settings.userInfo.userId);
+                    blnSavePosting = photoMast.insertImage(partyMastRow, partyMastID, jpgFile, "P", Settings.userInfo.userId);
                 }
             }
             return blnSavePosting;
@@ -153,11 +151,10 @@ namespace ShareUI
 
             if (blnSavePosting)
             {
-                Photo photo = new Photo();
-                string tifFile = Utility.getTempFileName("Photo", "jpg");
-                if (ScanTo(tifFile, true))
+                string jpgFile = Utility.getTempFileName("Photo", "jpg");
+                if (ScanTo(jpgFile, true))
                 {
-                    blnSavePosting = photoMast.insertImage(partyMastRow, partyMastID, tifFile, "S", Settings.userInfo.userId);
+                    blnSavePosting = photoMast.insertImage(partyMastRow, partyMastID, jpgFile, "S", Settings.userInfo.userId);
                 }
             }
             return blnSavePosting;
@@ -427,7 +424,6 @@ namespace ShareUI
 
             if (blnContinue)
             {
-                Photo photo = new Photo();
                 strImageFileName = Utility.getTempFileName("Photo", "jpg");
                 blnContinue = ScanTo(strImageFileName, true);
             }

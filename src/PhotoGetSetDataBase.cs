@@ -13,7 +13,7 @@ using WinUI;
 namespace ShareUI
 {
     /// <summary>
-    /// Bulk photo and signature maintenance. enityID "#UPLOADPH" keeps only tab A1 (load from a
+    /// Bulk photo and signature maintenance. entityID "#UPLOADPH" keeps only tab A1 (load from a
     /// folder), "#DOWNLOADPH" keeps only tab A2 (write to a folder), and any other value leaves
     /// both tabs.
     /// </summary>
@@ -23,7 +23,7 @@ namespace ShareUI
         /// Must be set before the form is first shown, because the Load handler reads it to pick
         /// the tab.
         /// </summary>
-        private string enityID;
+        private string entityID;
         public PhotoGetSetDataBase()
         {
             InitializeComponent();
@@ -31,7 +31,7 @@ namespace ShareUI
 
         private void PhotoGetSetDataBase_Load(object sender, EventArgs e)
         {
-            switch (enityID)
+            switch (entityID)
             {
                 case "#UPLOADPH":
                     this.tabControl1.TabPages.Remove(this.tabControl1.TabPages["A2"]);
@@ -57,18 +57,18 @@ namespace ShareUI
         {
             PhotoGetSetDataBase photoGetSetDataBase = new PhotoGetSetDataBase();
             photoGetSetDataBase.MdiParent = mainForm;
-            photoGetSetDataBase.enityID = menuEntityID;
+            photoGetSetDataBase.entityID = menuEntityID;
             photoGetSetDataBase.Show();
         }
         /// <summary>
         /// Same setup as loadMe, but the caller shows the form. Load runs on that first Show, so
-        /// enityID is already set.
+        /// entityID is already set.
         /// </summary>
         public static Form loadMeWPF(Form mainForm, string menuID, string menuEntityID)
         {
             PhotoGetSetDataBase photoGetSetDataBase = new PhotoGetSetDataBase();
             photoGetSetDataBase.MdiParent = mainForm;
-            photoGetSetDataBase.enityID = menuEntityID;
+            photoGetSetDataBase.entityID = menuEntityID;
             return photoGetSetDataBase;
         }
 
@@ -97,7 +97,6 @@ namespace ShareUI
             DataSet getPartyMastDs = partyMast.getPartyMastListByCondi("1=1");
             
             string partyMastID,strImgFileName,strSignFileName;
-            Photo photo = new Photo();
             Share.PhotoMast photoMast = new Share.PhotoMast();
 
             try

@@ -444,7 +444,7 @@ namespace ShareUI
 		/// The base temp table settings must be in place before the combo is built, controls are
 		/// bound and the form is shown.
 		/// </summary>
-		private void SHGTalukDetail_Load(object sender, System.EventArgs e)
+		private void SHGDistrictDetail_Load(object sender, System.EventArgs e)
 		{
 			baseTempDS=shgDistrictDS;
 			baseTempFactTblName="ShgDistrict";
@@ -810,7 +810,7 @@ namespace ShareUI
 			this.Controls.Add(this.ucUltraLabel1);
 			this.Name = "SHGDistrictDetail";
 			this.Text = "SHGDistrictDetail";
-			this.Load += new System.EventHandler(this.SHGTalukDetail_Load);
+			this.Load += new System.EventHandler(this.SHGDistrictDetail_Load);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Bottom, 0);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Right, 0);

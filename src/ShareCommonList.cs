@@ -273,7 +273,7 @@ namespace ShareUI
             base.nextSql(strDisplayID);
             // Checked before the child form is set up. If an instance already exists it is only
             // refreshed and not activated again.
-            bool hasInstance = instance();
+            bool blnNew = instance();
             childForm.displayID = strDisplayID;
             childForm.listForm = this;
             childForm.MdiParent = this.MdiParent;
@@ -285,7 +285,7 @@ namespace ShareUI
             if (paramSubAcNOAcmastId.subAcnoValue != null)
                 childForm.entityID2 = paramSubAcNOAcmastId.subAcnoValue.ToString();
             childForm.showPermitted();
-            if (!hasInstance)
+            if (!blnNew)
                 childForm.showActive();
             // Without this, Enter would still press Go while the detail form is being used.
             this.AcceptButton = null;

@@ -66,7 +66,6 @@ namespace ShareUI
 			else
 			{
 				BusinessRules.BusinessHelper.SetPrimaryId(shgCentreDS);
-				BusinessRules.BusinessHelper.SetPrimaryId(shgCentreDS);
 				fill();
 			}
 			setControls();
@@ -379,7 +378,7 @@ namespace ShareUI
 		#endregion
 
 
-		private void SHGTalukDetail_Load(object sender, System.EventArgs e)
+		private void ShgCentreDetail_Load(object sender, System.EventArgs e)
 		{
 			// These three settings tell the base form which dataset, table and key column to use
 			// in its searching condition; they must be set before bindControls and showActive run.
@@ -629,7 +628,7 @@ namespace ShareUI
 			this.Controls.Add(this.ucUltraLabel1);
 			this.Name = "ShgCentreDetail";
 			this.Text = "SHGDistrictDetail";
-			this.Load += new System.EventHandler(this.SHGTalukDetail_Load);
+			this.Load += new System.EventHandler(this.ShgCentreDetail_Load);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Bottom, 0);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
 			this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Right, 0);

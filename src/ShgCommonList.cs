@@ -77,43 +77,43 @@ namespace ShareUI
                 this.gridFindresult.DisplayLayout.Bands[0].ColumnFilters[j].FilterConditions.Clear();
             }
 
-            Share.SHGTaluk stuff = new Share.SHGTaluk();
+            Share.SHGTaluk shgTaluk = new Share.SHGTaluk();
             // Codes are compared in upper case, so the case of entityID does not matter.
             if ((entityID.ToUpper()) == "#ST")
             {
-                gridFindresult.DataSource = stuff.getShgTalukList();
+                gridFindresult.DataSource = shgTaluk.getShgTalukList();
             }
             else if ((entityID.ToUpper()) == "#SD")
             {
-                Share.SHGDistrict sodi = new Share.SHGDistrict();
-                gridFindresult.DataSource = sodi.getSHGDistrictList();
+                Share.SHGDistrict shgDistrict = new Share.SHGDistrict();
+                gridFindresult.DataSource = shgDistrict.getSHGDistrictList();
             }
             else if ((entityID.ToUpper()) == "#SCN")
             {
-                Share.SHGCentre sch = new Share.SHGCentre();
-                gridFindresult.DataSource = sch.getShgCentreList();
+                Share.SHGCentre shgCentre = new Share.SHGCentre();
+                gridFindresult.DataSource = shgCentre.getShgCentreList();
             }
             else if ((entityID.ToUpper()) == "#SC")
             {
-                Share.SHGCircle sci = new Share.SHGCircle();
-                gridFindresult.DataSource = sci.getSHGCircleList();
+                Share.SHGCircle shgCircle = new Share.SHGCircle();
+                gridFindresult.DataSource = shgCircle.getSHGCircleList();
             }
             else if ((entityID.ToUpper()) == "#SP")
             {
-                Share.SHGPromoter spi = new Share.SHGPromoter();
+                Share.SHGPromoter shgPromoter = new Share.SHGPromoter();
                 // The argument 2 is passed through to the promoter list query unchanged.
-                gridFindresult.DataSource = spi.getSHGPromotorList(2);
+                gridFindresult.DataSource = shgPromoter.getSHGPromoterList(2);
             }
             else if ((entityID.ToUpper()) == "#PHM")
             {
-                Share.PartyHead i= new Share.PartyHead();
-                gridFindresult.DataSource = i.getPartyHeadList();
+                Share.PartyHead partyHead= new Share.PartyHead();
+                gridFindresult.DataSource = partyHead.getPartyHeadList();
             }            
             else
             {
                 // Any code not matched above loads the taluk list. For such a code, getID finds no
                 // column, so no detail form opens from this list.
-                gridFindresult.DataSource = stuff.getShgTalukList();
+                gridFindresult.DataSource = shgTaluk.getShgTalukList();
             }
             
             // This runs after the data source is set, so it applies to the columns of the list
@@ -127,13 +127,13 @@ namespace ShareUI
             base.nextSql(strDisplayID);            
             // instance returns false when the child form already existed; only then is it
             // activated.
-            bool blNew = instance();
+            bool blnNew = instance();
             childForm.displayID = strDisplayID;
             childForm.listForm = this;
             childForm.MdiParent = this.MdiParent;
             childForm.mid = this.mid;
             childForm.showPermitted();
-            if (!blNew)
+            if (!blnNew)
                 childForm.showActive();
             // The accept button is cleared so that Enter in the grid reaches the KeyPress handler
             // instead of clicking Go again.
@@ -147,7 +147,7 @@ namespace ShareUI
         /// </summary>
         private string getID()
         {
-            string ci = string.Empty;
+            string strID = string.Empty;
             if (gridFindresult.Rows.FilteredInRowCount > 0)
             {
                 Infragistics.Win.UltraWinGrid.UltraGridRow ugr = gridFindresult.ActiveRow;
@@ -165,27 +165,27 @@ namespace ShareUI
                     switch (entityID.ToUpper())
                     {
                         case "#ST":
-                            ci = ugr.Cells["ShgTalukId"].Text;
+                            strID = ugr.Cells["ShgTalukId"].Text;
                             break;
                         case "#SD":
-                            ci = ugr.Cells["shgDistrictId"].Text;
+                            strID = ugr.Cells["shgDistrictId"].Text;
                             break;
                         case "#SCN":
-                            ci = ugr.Cells["ShgCentreId"].Text;
+                            strID = ugr.Cells["ShgCentreId"].Text;
                             break;
                         case "#SC":
-                            ci = ugr.Cells["shgCircleId"].Text;
+                            strID = ugr.Cells["shgCircleId"].Text;
                             break;
                         case "#SP":
-                            ci = ugr.Cells["ShgPromoterId"].Text;
+                            strID = ugr.Cells["ShgPromoterId"].Text;
                             break;
                          case "#PHM":
-                            ci = ugr.Cells["PartyMastID"].Text;
+                            strID = ugr.Cells["PartyMastID"].Text;
                             break;
                     }
                 }
             }
-            return ci;
+            return strID;
         }
 
         private void gridFindresult_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
@@ -216,11 +216,11 @@ namespace ShareUI
 
         private void gridFindresult_DoubleClick(object sender, EventArgs e)
         {
-            string ci = getID();
+            string strID = getID();
             // An empty ID means no row could be resolved, so no detail form is opened.
-            if (ci != string.Empty)
+            if (strID != string.Empty)
             {
-                nextSql(ci);
+                nextSql(strID);
             }
         }
 
@@ -236,20 +236,20 @@ namespace ShareUI
             if (e.KeyChar == '\r')
             {
                 e.Handled = true;
-                string ci = getID();
-                if (ci != string.Empty)
+                string strID = getID();
+                if (strID != string.Empty)
                 {
-                    nextSql(ci);
+                    nextSql(strID);
                 }
             }
         }
 
         private void gridFindresult_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
         {
-            string ci = getID();
-            if (ci != string.Empty)
+            string strID = getID();
+            if (strID != string.Empty)
             {
-                nextSql(ci);
+                nextSql(strID);
             }
         }
 

@@ -65,7 +65,7 @@ namespace ShareUI {
 			BusinessRules.ConfigMast cMast = new BusinessRules.ConfigMast();
 			// When config #CM345 is 1, the start date defaults to the year start of the current
 			// location; otherwise it stays empty.
-			int read = (int)cMast.getConfigNByID("#CM345");
+			int read = cMast.getConfigNByID("#CM345");
 			if (read == 1) {
 				dateTimeDt.Value = Common.Settings.locationInfo.yearStartDt;
 			}
@@ -99,7 +99,7 @@ namespace ShareUI {
 				condi = condi + " AND YAshMast.FromDt >='" + Utility.CleanDate(dateTimeDt.Value.ToString()) + "'";
 			}
 
-			gridFindresult.DataSource = yaMast.getYashaswniniInsuranceList(condi);
+			gridFindresult.DataSource = yaMast.getYashaswiniInsuranceList(condi);
 
 			WinUI.WinUIHelper.setGridColsAlign(this.gridFindresult);
 			ucDockManager1.FlyIn();
@@ -108,13 +108,13 @@ namespace ShareUI {
 			base.nextSql(strDisplayID);
 			// instance() reports whether a new child form had to be made; showActive is only
 			// called on one that was already there.
-			bool isAdd = instance();
+			bool blnNew = instance();
 			childForm.displayID = strDisplayID;
 			childForm.listForm = this;
 			childForm.MdiParent = base.MdiParent;
 			childForm.mid = base.mid;
 			childForm.showPermitted();
-			if (isAdd == false) {
+			if (blnNew == false) {
 				childForm.showActive();
 			}
 			// The accept button is removed so Enter on this form no longer triggers Go after a
@@ -196,7 +196,7 @@ namespace ShareUI {
 		private void gridFindresult_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
 			// Enter (char 13) is marked handled so it opens the active entry instead of reaching
 			// the form's accept button.
-			if (e.KeyChar == (char)13) {
+			if (e.KeyChar == '\r') {
 				e.Handled = true;
 				string id = getID();
 				if (id != string.Empty) {

@@ -573,16 +573,16 @@ namespace ShareUI
 
 		private void pictureBox1_Click(object sender, EventArgs e)
 		{
-			this.dipsPhotoView();
+			this.dispPhotoView();
 		}
 
 		private void pictureBox2_Click(object sender, EventArgs e)
 		{
-			this.dipsPhotoView();
+			this.dispPhotoView();
 		}
 
 		/// <summary>As PMSBYDetail's: the customer's photo and sign large, once a customer is chosen.</summary>
-		private void dipsPhotoView()
+		private void dispPhotoView()
 		{
 			if (this.partyNo1.searchedValue != null && this.partyNo1.searchedValue != string.Empty)
 			{

@@ -7,7 +7,7 @@ namespace Share
 	public class SHGPromoter
 	{
 		/// <summary>The promoters of one type (ShgPromoter.PromoterType).</summary>
-		public DataSet getSHGPromotorList(int promoterType)
+		public DataSet getSHGPromoterList(int promoterType)
 		{
 			return DataAccess.getDataSet("SELECT ShgPromoterId, Name FROM ShgPromoter WHERE PromoterType = @type ORDER BY Name", "@type", promoterType);
 		}

@@ -48,7 +48,7 @@ namespace Share
 		}
 
 		/// <summary>The members; condi may name acsub (the member account) and YashMast (its periods).</summary>
-		public DataSet getYashaswniniInsuranceList(string condi)
+		public DataSet getYashaswiniInsuranceList(string condi)
 		{
 			return DataAccess.getDataSet("SELECT acsub.AcMastId, acsub.AcNo AS InsuranceNo, acsub.Name, PartyMast.PartyNo, YashMast.FromDt, YashMast.ToDt, "
 				+ "YashMast.Amount, UserMast.UserName, YashMast.YashMastID, acsub.T FROM YashMast JOIN AcMast acsub ON acsub.AcMastId = YashMast.AcMastId "
